@@ -1,0 +1,10 @@
+namespace DIAG
+{
+    interface IDesign
+    {
+        /// <summary>
+        /// Implementers switch into design mode when this is called.
+        /// </summary>
+        void setdesignflag();
+    }
+}

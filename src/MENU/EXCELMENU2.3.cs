@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using Adown;
+namespace MENU
+{
+	internal partial class EXCELMENU2 : STDMENU
+	{
+		/// <summary>
+		/// Empty body; only the implicit base STDMENU constructor runs.
+		/// </summary>
+		public EXCELMENU2()
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace PPTMenu
+{
+    partial class RightMenugul
+    {
+    }
+}
