@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BOOK;
-using TestLib;
 using DIAG;
 using TestCaseNS;
 using System.Xml;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using MENU;
-using CommFun;
 namespace Internet
 {
     class InterMain_WenJianJia1 : STDMENU

@@ -5,7 +5,7 @@ namespace MENU
     /// <summary>
     /// Adds no members of its own; every menu item and the click routing come from STDMENU.
     /// </summary>
-    class EXCELMENU1 : STDMENU
+    partial class EXCELMENU1 : STDMENU
     {
         public EXCELMENU1() 
         {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using EXAM;
-using AxShockwaveFlashObjects;
 using System.Drawing.Printing;
 namespace MENU
 {

@@ -1,5 +1,3 @@
-using HTaskLib;
-using HuaTask;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,9 +1,4 @@
-using NPOI.XSSF.UserModel;
-using System.Data.SQLite;
 using System.Windows.Forms;
-using DB_INSI;
-using Excel = Microsoft.Office.Interop.Excel;
-using EXCELOB;
 
 
 namespace MENU

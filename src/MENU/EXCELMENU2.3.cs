@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Adown;
 namespace MENU
 {
 	internal partial class EXCELMENU2 : STDMENU

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System;
-using GlobalBase;
-using BaseClassLibrary;
 
 namespace MENU
 {

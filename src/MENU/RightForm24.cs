@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AxShockwaveFlashObjects;
 namespace MENU
 {
     internal partial class RightForm24 : STDRightMENU

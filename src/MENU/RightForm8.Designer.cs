@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TDKDB;
 using System.Windows.Forms;
 
 namespace MENU

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TDKDB;
 using System.Windows.Forms;
 using System.Drawing;
 namespace MENU

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using TestCaseNS;
-using Crownwood.Magic.Docking;
-using TDKDB;
 
 
 namespace ObroZa

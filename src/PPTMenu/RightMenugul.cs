@@ -2,7 +2,6 @@ using System.Configuration.Assemblies;
 
 namespace PPTMenu
 {
-    using PPTMenu.Properties;
     using MENU;
     using System.Windows.Forms;
 

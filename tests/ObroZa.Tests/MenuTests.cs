@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using MENU;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObroZa.Tests
+{
+    public class MenuTests
+    {
+        class MenuFather : IMenuProcess
+        {
+            public List<int> pressed = new List<int>();
+            public void menuitempressed(int menuno) { pressed.Add(menuno); }
+        }
+
+        class RightMenuFather : Control, IRightMenuProcess
+        {
+            public List<int> pressed = new List<int>();
+            public void rightmenuitempressed(int menuno) { pressed.Add(menuno); }
+        }
+
+        static ToolStripMenuItem find(ToolStripItemCollection items, string tag)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem m = item as ToolStripMenuItem;
+                if (m == null) continue;
+                if (tag.Equals(m.Tag)) return m;
+                ToolStripMenuItem sub = find(m.DropDownItems, tag);
+                if (sub != null) return sub;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void EveryMenuClassBuildsItsItems()
+        {
+            Type[] types = typeof(STDMENU).Assembly.GetTypes()
+                .Where(t => !t.IsAbstract && (t.IsSubclassOf(typeof(STDMENU)) || t.IsSubclassOf(typeof(STDRightMENU)))).ToArray();
+            Assert.True(types.Length > 100);
+            foreach (Type t in types)
+            {
+                ToolStrip strip = t.IsSubclassOf(typeof(STDMENU))
+                    ? (ToolStrip)Activator.CreateInstance(t, true)
+                    : (ToolStrip)Activator.CreateInstance(t, new object[] { new Container() });
+                Assert.True(strip.Items.Count > 0, t.Name);
+            }
+        }
+
+        [Fact]
+        public void MainMenuClickReachesFatherWithTag()
+        {
+            MenuFather father = new MenuFather();
+            STDMENU menu = new WORDMENU2();
+            ((IMainMenu)menu).setfather(father);
+            new UserControl().Controls.Add(menu);
+
+            find(menu.Items, "1").PerformClick();
+            find(menu.Items, "1001").PerformClick();
+
+            Assert.Equal(new[] { 1 }, father.pressed);
+        }
+
+        [Fact]
+        public void RightMenuClickReachesFatherWithTag()
+        {
+            RightMenuFather father = new RightMenuFather();
+            STDRightMENU menu = new RightMenuKaiShi(new Container());
+            ((IRightMenu)menu).setfather(father);
+
+            find(menu.Items, "3").PerformClick();
+
+            Assert.Equal(new[] { 3 }, father.pressed);
+        }
+
+        [Fact]
+        public void ItemDescriptionNamesItsParents()
+        {
+            Assert.Equal("[文件]下的[新建]", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(1));
+            Assert.Equal("[搜索]", ((IRightMenu)new RightMenuKaiShi(new Container())).getrightmenuitemdesc(3));
+            Assert.Equal("", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(999999));
+        }
+
+        [Fact]
+        public void AltWithAccessKeyOpensThatTopMenu()
+        {
+            STDMENU menu = new WORDMENU2();
+            Form form = new Form();
+            form.Controls.Add(menu);
+            form.Show();
+            try
+            {
+                ToolStripMenuItem edit = find(menu.Items, "1002");
+                ToolStripMenuItem file = find(menu.Items, "1001");
+
+                menu.KeyDownSwitch(new KeyEventArgs(Keys.E));
+                Assert.False(edit.DropDown.Visible);
+
+                menu.KeyDownSwitch(new KeyEventArgs(Keys.E | Keys.Alt));
+                Assert.True(edit.DropDown.Visible);
+                Assert.False(file.DropDown.Visible);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
