@@ -57,21 +57,10 @@ namespace MENU
         {
             foreach (ToolStripItem item in Items)
             {
-                if (holds(item, num)) return item;
+                ToolStripMenuItem menuitem = item as ToolStripMenuItem;
+                if (menuitem != null && MenuMethod.deepFind(menuitem, num) != "") return item;
             }
             return null;
-        }
-
-        private static bool holds(ToolStripItem item, int num)
-        {
-            if (item.Tag != null && item.Tag.ToString() == num.ToString()) return true;
-            ToolStripMenuItem menuitem = item as ToolStripMenuItem;
-            if (menuitem == null) return false;
-            foreach (ToolStripItem child in menuitem.DropDownItems)
-            {
-                if (holds(child, num)) return true;
-            }
-            return false;
         }
 
         /// <summary>

@@ -79,9 +79,13 @@ namespace ObroZa.Tests
         }
 
         [Fact]
-        public void ItemDescriptionNamesItsParents()
+        public void HelpNamesTheItemAndPointsAtItsTopMenu()
         {
-            Assert.Equal("[文件]下的[新建]", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(1));
+            IMainMenu menu = new WORDMENU2();
+            Assert.Equal("[文件]下的[新建]", menu.getmenuitemdesc(1));
+            // WORDMENU2 places its nine top menus in fixed slots: 文件 (1001) first, 编辑 (1002) second.
+            Assert.Equal(39, menu.getMenuPoint(1).X);
+            Assert.Equal(97, menu.getMenuPoint(27).X);
             Assert.Equal("[搜索]", ((IRightMenu)new RightMenuKaiShi(new Container())).getrightmenuitemdesc(3));
             Assert.Equal("", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(999999));
         }
