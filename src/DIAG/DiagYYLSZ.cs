@@ -425,21 +425,23 @@ namespace DIAG
         }
 
         /// <summary>
-        /// OK hides the panel and keeps the current choices. qx = 0 records that it was closed by
-        /// OK.
+        /// OK reports whether the choices match the file's result part, then hides the panel.
+        /// qx = 0 records that it was closed by OK.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            father.dialogProcess(result(pno));
             this.Visible = false;
             qx = 0;
         }
 
         /// <summary>
-        /// Cancel restores the starting state from the task file, discarding the learner's changes.
-        /// qx = 1 records that the panel was closed by Cancel.
+        /// Cancel reports false, hides the panel and restores the starting state from the task
+        /// file, discarding the learner's changes. qx = 1 records that it was closed by Cancel.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
+            father.dialogProcess(false);
             this.Visible = false;
             qx = 1;
             readXml(pno);
