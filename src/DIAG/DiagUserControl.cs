@@ -100,7 +100,7 @@ namespace DIAG
             foreach (XmlNode xn in readpart(n, "init")) setvalue(Controls.Find(xn.Name, true)[0], xn.InnerText);
         }
 
-        public bool result(int n)
+        private bool result(int n)
         {
             string s;
             return finddiff(n, out s) == null;

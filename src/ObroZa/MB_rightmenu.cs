@@ -27,15 +27,15 @@ namespace ObroZa
                     case 2: return new RightMenuWordFont(components);
                     case 3: return new RightMenuWordTool(components);
                     case 4: return new RightMenuTable(components);
-                    case 6: return new MENU.MenuYJ(components);
+                    case 6: return new Internet.InterRight_Outlook(components);
                     case 11: return new RightMenuDocument(components);
                     case 12: return new RightMenuCompter(components);
                     case 13: return new RightMenuOnline(components);
-                    case 14: return new RightMenuRecycle(components);
-                    case 15: return new RightMenuBrowser(components);
+                    case 14: return new RightMenuIE(components);
+                    case 15: return new Internet.InterRight_IERight(components);
                     case 16: return new RightMenuFile(components);
                     case 17: return new RightMenuOpen(components);
-                    case 18: return new RightMenuBlankspacs(components);
+                    case 18: return new RightMenuBlankspacso(components);
                     case 19: return new RightMenuToolbar(components);
                     case 20: return new RightMenuKaiShi(components);
                     case 21: return new RightMenuShuXing(components);
@@ -45,13 +45,13 @@ namespace ObroZa
                     case 25: return new RightMenuYunXing(components);
 
                     case 26: return new RightMenuSCKJ(components);
-                    case 27: return new RightMenuKSQD(components);
+                    case 27: return new MENU.rightmenu_rwl(components);
                     case 28: return new RightMenuGBDZ(components);
                     case 29: return new RightMenuWJguanbi(components);
-                    case 30: return new RightMenuXZB(components);
+                    case 30: return new MENU.rightmenu_xzb(components);
                     case 31: return new RightMenuControl(components);
                     case 32: return new RightMenuWordFont(components);
-                    case 33: return new PPTMenu.RightMenuTBL(components);
+                    case 33: return new MENU.rightmenu_ppt2yj(components);
                     case 43: return new PPTMenu.RightMenuTBLtwo(components);
                     case 44: return new PPTMenu.RightMenugul(components);
                     case 45: return new MENU.rightmenu_pptwangye(components);
@@ -79,7 +79,7 @@ namespace ObroZa
 
                     case 77: return new MENU.rightmenu_1420(components);
                     case 78: return new MENU.rightmenu_1728(components);
-                    case 79: return new RightMenuDocument2(components);
+                    case 79: return new RightMenuDocument(components);
                     
                     case 80: return new RightMenuOpeno1(components);
                     case 81: return new RightMenuDocument10(components);
@@ -90,11 +90,11 @@ namespace ObroZa
                     case 86: return new rightmenu_yinyue(components);
                     case 87: return new RightMenuBlankspacso(components);
                     case 88: return new Internet.InterRight_Jsjgl(components);
-                    case 89: return new PPTMenu.RightMenuTBL(components);
+                    case 89: return new MENU.rightmenu_ppt2yj(components);
                     case 90: return new PPTMenu.RightMenuTBL18(components);
-                    case 91: return new PPTMenu.RightMenuTBL(components);
+                    case 91: return new MENU.rightmenu_ppt2yj(components);
                     case 92: return new MENU.rightmenu_PPT1(components);
-                    case 93: return new PPTMenu.RightMenuTBL(components);
+                    case 93: return new MENU.rightmenu_ppt2yj(components);
                     case 94: return new MENU.rightmenu_pptbofang(components);
                     case 95: return new MENU.rightmenu_ppt2yj(components);
                     case 96: return new MENU.rightmenu_pptwangye(components);
@@ -134,6 +134,23 @@ namespace ObroZa
                     case 123: return new rightmenu_tupian(components);
                     case 124: return new rightmenu_eyj(components);
                     case 125: return new rightmenu_clj(components);
+                    case 126: return new RightForm1(components);
+                    case 127: return new RightForm2(components);
+                    case 128: return new RightForm3(components);
+                    case 129: return new RightForm4(components);
+                    case 130: return new RightForm5(components);
+                    case 131: return new RightForm6(components);
+                    case 132: return new RightForm7(components);
+                    case 133: return new RightForm8(components);
+                    case 134: return new RightForm9(components);
+                    case 135: return new RightForm12(components);
+                    case 136: return new RightForm16(components);
+                    case 137: return new RightForm17(components);
+                    case 138: return new RightForm18(components);
+                    case 139: return new RightForm19(components);
+                    case 140: return new RightForm20(components);
+                    case 141: return new RightForm23(components);
+                    case 142: return new RightForm24(components);
                     default: return null;
                 }
             }
