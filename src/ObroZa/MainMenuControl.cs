@@ -87,7 +87,7 @@ namespace ObroZa
         private class MainMenuAid
         {
             /// <summary>
-            /// Numbers without a case (such as 5, 12, 13 or anything above 65) return null, and
+            /// Numbers without a case (such as 5, 12, 13 or anything above 66) return null, and
             /// createmainmenu then adds no control. Several numbers return the same menu type: 0
             /// and 46, 2 and 45, 47 and 48, 28 and 50.
             /// </summary>
@@ -104,7 +104,7 @@ namespace ObroZa
                     case 7: return new MENU.MainMenuTxt1();
                     case 8: return new MENU.MainMenuWrite();
                     case 9: return new MENU.MenuHuaT();
-                    case 10: return new MENU.MenuJSQ();
+                    case 10: return new MENU.rightmenu_jisuanqi();
                     case 11: return new MENU.MenuKSCD();
                     case 14: return new Internet.InterMain();
                     case 15: return new MENU.MainMenuIntWLLJ();
@@ -177,6 +177,7 @@ namespace ObroZa
                         return new MENU.EXCELMENU1ffz();
                     case (65):
                         return new MENU.EXCELMENU1f();
+                    case 66: return new MENU.EXPLOREMENU11();
 
                     default: return null;
                 }

@@ -24,6 +24,7 @@ namespace ObroZa
         public UserControl1()
         {
             Size = new Size(800, 600);
+            caseStarted += MainMenuControl.menuStart;
             caseStarted += PaneControl.paneStart;
             caseStarted += InputControl.InputStart;
         }

@@ -33,16 +33,15 @@ namespace ObroZa.Tests
         }
 
         /// <summary>
-        /// The first enabled tagged entry that opens no submenu.
+        /// The enabled tagged entries that open no submenu.
         /// </summary>
-        public static ToolStripMenuItem leaf(ToolStripItemCollection items)
+        public static IEnumerable<ToolStripMenuItem> leaves(ToolStripItemCollection items)
         {
             foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>().Where(i => i.Enabled))
             {
-                ToolStripMenuItem l = i.HasDropDownItems ? leaf(i.DropDownItems) : i.Tag != null ? i : null;
-                if (l != null) return l;
+                if (!i.HasDropDownItems && i.Tag != null) yield return i;
+                foreach (ToolStripMenuItem l in leaves(i.DropDownItems)) yield return l;
             }
-            return null;
         }
 
         public PictureBox dragpicture { get { return pictureBox1; } }
@@ -159,7 +158,7 @@ namespace ObroZa.Tests
             shipdata();
             MainForm f = new MainForm();
             ListBox list = f.Controls.OfType<ListBox>().First();
-            Assert.Equal(6, list.Items.Count);
+            Assert.Equal(7, list.Items.Count);
             UserControl1 u = f.Controls.OfType<UserControl1>().First();
             Assert.NotNull(u.BackgroundImage);
             Assert.Equal("单击桌面空白处", u.getHelp());

@@ -28,12 +28,38 @@ namespace ObroZa.Tests
                 c.rightmenuKO.Add(1);
                 Player p = new Player(c, Player.step(2), Player.step(3));
                 p.mouse(MouseButtons.None, 200, 200);
-                ToolStripItem entry = Player.leaf(p.ContextMenuStrip.Items);
+                ToolStripItem entry = Player.leaves(p.ContextMenuStrip.Items).First();
                 c.target.Add(new Target { type = "rightmenu", menuitemnum = int.Parse(entry.Tag.ToString()), gotocase = 3 });
                 entry.PerformClick();
                 Assert.True(p.shown.SequenceEqual(new[] { 1, 3 }), "context menu " + n);
             }
             Assert.Equal(115, served);
+        }
+
+        [Fact]
+        public void EveryMainMenuNumberShowsItsStripAndAMappedItemGoesToItsCase()
+        {
+            int served = 0;
+            for (int n = 0; n < 100; n++)
+            {
+                Case c = Player.step(1);
+                c.menunum = n;
+                c.menudisp = true;
+                c.menux = 512;
+                c.menuy = 384;
+                Player p = new Player(c, Player.step(2), Player.step(3));
+                MenuStrip strip = p.Controls.OfType<MenuStrip>().SingleOrDefault();
+                if (strip == null) continue;
+                served++;
+                if (strip.Dock == DockStyle.None) Assert.Equal(new Point(400, 300), strip.Location);
+                // An item that nothing handles does not go on, so every tagged item is mapped and
+                // clicked until one does. MenuCKCD (6) tags none of its items.
+                if (n == 6) continue;
+                foreach (ToolStripItem item in Player.leaves(strip.Items)) c.mmitemdict[int.Parse(item.Tag.ToString())] = 3;
+                foreach (ToolStripItem item in Player.leaves(strip.Items).TakeWhile(i => p.shown.Count == 1)) item.PerformClick();
+                Assert.True(p.shown.SequenceEqual(new[] { 1, 3 }), "main menu " + n);
+            }
+            Assert.Equal(64, served);
         }
 
         [Fact]
