@@ -106,6 +106,8 @@ namespace ObroZa
 
                     case 695: return new WordDiag.DiagZT_c(father);
 
+                    case 696: return new DIAG.DiagYYLSZ(father);//语言栏设置
+
             }
 				// Unlisted numbers give null, and creatediag then shows nothing.
 				return null;

@@ -37,6 +37,7 @@ namespace ObroZa
             pictureBox1.Visible = currcase.button == "move";
             rightMenuInit();
             rightMenuLoad();
+            DialogControl.DialogAid.creatediag(this, currcase.diagsno, this, currcase.diagxml);
             if (caseStarted != null) caseStarted(this, new CaseEventArgs { currentCase = currcase });
             InputControl.gotFocus();
             Invalidate();
@@ -63,6 +64,7 @@ namespace ObroZa
         /// </summary>
         public string getHelp()
         {
+            if (DialogControl.diag != null) return ((IDiag)DialogControl.diag).getHelp();
             if (currcase.panesno > 0) return PaneControl.getHelp();
             if (currcase.menudisp && currcase.mmitemdict != null)
             {

@@ -158,7 +158,7 @@ namespace ObroZa.Tests
             shipdata();
             MainForm f = new MainForm();
             ListBox list = f.Controls.OfType<ListBox>().First();
-            Assert.Equal(7, list.Items.Count);
+            Assert.Equal(8, list.Items.Count);
             UserControl1 u = f.Controls.OfType<UserControl1>().First();
             Assert.NotNull(u.BackgroundImage);
             Assert.Equal("单击桌面空白处", u.getHelp());
