@@ -64,7 +64,7 @@ namespace DIAG
         /// init read.
         /// </summary>
         private Diagprocess owner;
-        protected int xmlno;
+        private int xmlno;
         private Button okbutton;
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace DIAG
         /// The children of the init or result part of dialogue\Diag_n.xml. Each element is named
         /// after the control that it sets or checks: &lt;checkBox1&gt;1&lt;/checkBox1&gt;.
         /// </summary>
-        protected XmlNodeList readpart(int n, string part)
+        private XmlNodeList readpart(int n, string part)
         {
             XmlDocument xml = new XmlDocument();
             xml.XmlResolver = null;
@@ -109,7 +109,7 @@ namespace DIAG
         /// <summary>
         /// The first control, in the order of the result part, whose value differs from it.
         /// </summary>
-        protected Control finddiff(int n, out string s)
+        private Control finddiff(int n, out string s)
         {
             foreach (XmlNode xn in readpart(n, "result"))
             {

@@ -73,10 +73,11 @@ namespace ObroZa
                     foreach (Control c in Controls)
                     {
                         IMainMenu m = c as IMainMenu;
-                        if (m == null || m.getmenuitemdesc(tag) == "") continue;
+                        string desc = m == null ? "" : m.getmenuitemdesc(tag);
+                        if (desc == "") continue;
                         Point p = m.getMenuPoint(tag);
                         mark(new Rectangle(c.Left + p.X - 20, c.Top + p.Y - 10, 40, 20));
-                        return "请选择" + m.getmenuitemdesc(tag);
+                        return "请选择" + desc;
                     }
                 }
             }
