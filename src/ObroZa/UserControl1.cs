@@ -76,7 +76,7 @@ namespace ObroZa
                         string desc = m == null ? "" : m.getmenuitemdesc(tag);
                         if (desc == "") continue;
                         Point p = m.getMenuPoint(tag);
-                        mark(new Rectangle(c.Left + p.X - 20, c.Top + p.Y - 10, 40, 20));
+                        mark(new Rectangle(c.Left + p.X - 20, c.Bottom, 40, 20)); // below the strip, which covers this surface
                         return "请选择" + desc;
                     }
                 }
@@ -108,16 +108,17 @@ namespace ObroZa
         }
 
         /// <summary>
-        /// A key goes to the shown main menus (Alt and an access key opens a menu), then to the
-        /// case's key step.
+        /// A key goes to the shown main menus (Alt and an access key opens a menu); a key that no
+        /// menu takes goes to the case's key step.
         /// </summary>
         internal bool keyDown(Keys keyData)
         {
+            KeyEventArgs e = new KeyEventArgs(keyData);
             foreach (Control c in Controls)
             {
-                if (c is IMainMenu) ((IMainMenu)c).KeyDownSwitch(new KeyEventArgs(keyData));
+                if (c is IMainMenu) ((IMainMenu)c).KeyDownSwitch(e);
             }
-            return keyPressed(keyData);
+            return e.Handled || keyPressed(keyData);
         }
     }
 }

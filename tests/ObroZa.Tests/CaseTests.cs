@@ -95,6 +95,17 @@ namespace ObroZa.Tests
             Assert.True(p.keyDown(Keys.Right));
             Assert.Equal(new[] { 1, 2 }, p.shown);
             Assert.False(p.keyDown(Keys.Right));
+
+            // With a main menu shown, Alt and its access key opens the menu, not the key step.
+            c = Player.step(1);
+            c.key = "0x46,\"1\"";
+            c.menudisp = true;
+            c.menunum = 2;
+            p = new Player(c, Player.step(2));
+            Assert.True(p.keyDown(Keys.Alt | Keys.F));
+            Assert.Equal(new[] { 1 }, p.shown);
+            Assert.True(p.keyDown(Keys.F));
+            Assert.Equal(new[] { 1, 2 }, p.shown);
         }
 
         [Fact]
