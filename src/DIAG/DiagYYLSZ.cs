@@ -149,7 +149,9 @@ namespace DIAG
         void initvalue()
         {
             checkBox1.Checked = true;
+            checkBox2.Checked = false;
             checkBox3.Checked = true;
+            checkBox4.Checked = false;
         }
 
         /// <summary>
@@ -444,6 +446,7 @@ namespace DIAG
             father.dialogProcess(false);
             this.Visible = false;
             qx = 1;
+            initvalue();
             readXml(pno);
         }
 
