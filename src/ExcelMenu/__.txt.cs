@@ -50,9 +50,9 @@ namespace ExcelMenu
             // 
             this.sheet3ToolStripMenuItem.Name = "sheet3ToolStripMenuItem";
             this.sheet3ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            // Sheet3 carries Tag "2", the same as the second tab, so a handler that branches on
-            // Tag cannot tell these two items apart.
-            this.sheet3ToolStripMenuItem.Tag = "2";
+            // Sheet3 carries Tag "3", distinct from the second tab, so a handler that branches on
+            // Tag can tell these two items apart.
+            this.sheet3ToolStripMenuItem.Tag = "3";
             this.sheet3ToolStripMenuItem.Text = "Sheet3";
             this.sheet3ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
         }
