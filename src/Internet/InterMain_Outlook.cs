@@ -2018,7 +2018,7 @@ namespace Internet {
             //
             this.全部同步ZToolStripMenuItem.Name = "全部同步ZToolStripMenuItem";
             this.全部同步ZToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.全部同步ZToolStripMenuItem.Tag = "102";
+            this.全部同步ZToolStripMenuItem.Tag = "402";
             this.全部同步ZToolStripMenuItem.Text = "全部同步(&Z)";
             this.全部同步ZToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
