@@ -539,8 +539,8 @@ namespace Internet
             // 
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
             this.剪切ToolStripMenuItem.ShortcutKeyDisplayString = "";
-            // This item is bound to Control+T, and that key combination raises its Click.
-            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T)));
+            // This item is bound to Control+X, and that key combination raises its Click.
+            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
             this.剪切ToolStripMenuItem.Tag = "202";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";
@@ -871,7 +871,7 @@ namespace Internet
             this.名称NToolStripMenuItem.Name = "名称NToolStripMenuItem";
             this.名称NToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.名称NToolStripMenuItem.Tag = "30901";
-            this.名称NToolStripMenuItem.Text = "修改时间(&N)";
+            this.名称NToolStripMenuItem.Text = "名称(&N)";
             this.名称NToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 备注CToolStripMenuItem
