@@ -528,7 +528,7 @@ namespace Internet
             this.撤销复制UToolStripMenuItem.Name = "撤销复制UToolStripMenuItem";
             this.撤销复制UToolStripMenuItem.ShortcutKeyDisplayString = "";
             // Only the Edit entries that set ShortcutKeys answer a real key combination: Ctrl+Z,
-            // Ctrl+T, Ctrl+C, Ctrl+V and Ctrl+A. Activating one through its key combination raises
+            // Ctrl+X, Ctrl+C, Ctrl+V and Ctrl+A. Activating one through its key combination raises
             // the same Click as clicking it with the mouse, so the same code is reported.
             this.撤销复制UToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.Z)));
             this.撤销复制UToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
@@ -547,8 +547,8 @@ namespace Internet
             // 
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
             this.剪切ToolStripMenuItem.ShortcutKeyDisplayString = "";
-            // Ctrl+T, not Ctrl+X, is bound here, matching the T mnemonic in the caption.
-            this.剪切ToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.T)));
+            // Ctrl+X is bound here. The T in the caption is only the access key.
+            this.剪切ToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Control | Keys.X)));
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
             this.剪切ToolStripMenuItem.Tag = "202";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";
