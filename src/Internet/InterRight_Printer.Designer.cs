@@ -92,6 +92,7 @@ namespace Internet
             this.列表LToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
             this.列表LToolStripMenuItem1.Tag = "104";
             this.列表LToolStripMenuItem1.Text = "列表(&L)";
+            this.列表LToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 详细信息DToolStripMenuItem
             // 
