@@ -633,6 +633,7 @@ namespace MENU
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem21.Tag = "11402";
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem22
             // 
@@ -641,6 +642,7 @@ namespace MENU
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Tag = "11403";
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 联机会议参加人ToolStripMenuItem
             // 
@@ -658,6 +660,7 @@ namespace MENU
             this.toolStripMenuItem23.Tag = "11405";
             // This caption has no "..." and uses access key X.
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 属性IToolStripMenuItem
             // 
