@@ -620,12 +620,12 @@ namespace MENU
             // toolStripMenuItem21
             // 
             this.toolStripMenuItem21.Image = ((System.Drawing.Image)(resources.GetObject("EE11402")));
-            // No Click handler is attached to this item, so selecting it sends nothing to
-            // MenuItem_Click.
+            // Selecting this item sends its Tag to MenuItem_Click like the other commands.
             this.toolStripMenuItem21.Name = "toolStripMenuItem21";
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem21.Tag = "11402";
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem22
             // 
@@ -634,6 +634,7 @@ namespace MENU
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Tag = "11403";
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 联机会议参加人ToolStripMenuItem
             // 
@@ -652,6 +653,7 @@ namespace MENU
             // Icon keys and Tags are numbered independently.
             this.toolStripMenuItem23.Tag = "11405";
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 属性IToolStripMenuItem
             // 
@@ -1642,7 +1644,7 @@ namespace MENU
             this.行RToolStripMenuItem1.Name = "行RToolStripMenuItem1";
             this.行RToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.行RToolStripMenuItem1.Tag = "502";
-            this.行RToolStripMenuItem1.Text = "工作表(&H)";
+            this.行RToolStripMenuItem1.Text = "行(&R)";
             this.行RToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             this.行RToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.行高EToolStripMenuItem,
