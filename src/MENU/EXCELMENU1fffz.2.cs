@@ -616,15 +616,17 @@ namespace MENU
             this.toolStripMenuItem21.Image = ((System.Drawing.Image)(resources.GetObject("EE11402")));
             this.toolStripMenuItem21.Name = "toolStripMenuItem21";
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
-            // Only a Tag and Text are set for this item. It is not connected to MenuItem_Click.
+            // Like its siblings, this item reports its Tag through MenuItem_Click.
             this.toolStripMenuItem21.Tag = "11402";
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             // toolStripMenuItem22
             this.toolStripMenuItem22.Image = ((System.Drawing.Image)(resources.GetObject("EE11403")));
             this.toolStripMenuItem22.Name = "toolStripMenuItem22";
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Tag = "11403";
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             // 联机会议参加人ToolStripMenuItem
             this.联机会议参加人ToolStripMenuItem.Name = "联机会议参加人ToolStripMenuItem";
             this.联机会议参加人ToolStripMenuItem.Size = new System.Drawing.Size(254, 22);
@@ -637,6 +639,7 @@ namespace MENU
             this.toolStripMenuItem23.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem23.Tag = "11405";
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             // 属性IToolStripMenuItem
             this.属性IToolStripMenuItem.Name = "属性IToolStripMenuItem";
             this.属性IToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
@@ -1420,7 +1423,7 @@ namespace MENU
             this.行RToolStripMenuItem1.Name = "行RToolStripMenuItem1";
             this.行RToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.行RToolStripMenuItem1.Tag = "502";
-            this.行RToolStripMenuItem1.Text = "工作表(&H)";
+            this.行RToolStripMenuItem1.Text = "行(&R)";
             this.行RToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 行高EToolStripMenuItem
             this.行高EToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("EE50201")));
