@@ -694,23 +694,24 @@ namespace MENU
 			//toolStripMenuItem21
 			//
                        	this.toolStripMenuItem21.Image = ((System.Drawing.Image)(resources.GetObject("EE11402")));
-			// This entry is configured the same way as its siblings up to Text, with no Click line
-			// following.
+			// This entry is configured the same way as its siblings.
 			this.toolStripMenuItem21.Name = "toolStripMenuItem21";
 			this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
 			// "11402" is parent 114, position 02.
 			this.toolStripMenuItem21.Tag = "11402";
 			this.toolStripMenuItem21.Text="邮件收件人(审阅)(&C)...";
+			this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
 			//
 			//toolStripMenuItem22
 			//
                        	this.toolStripMenuItem22.Image = ((System.Drawing.Image)(resources.GetObject("EE11403")));
-			// Same pattern as the entry above: image, name, size, tag and text.
+			// Same pattern as the entry above: image, name, size, tag, text and click.
 			this.toolStripMenuItem22.Name = "toolStripMenuItem22";
 			this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
 			// "11403" is parent 114, position 03.
 			this.toolStripMenuItem22.Tag = "11403";
 			this.toolStripMenuItem22.Text="传送收件人(&R)...";
+			this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
 			//
 			// 联机会议参加人ToolStripMenuItem
 			//
@@ -733,6 +734,7 @@ namespace MENU
 			// "11405" is parent 114, position 05.
 			this.toolStripMenuItem23.Tag = "11405";
 			this.toolStripMenuItem23.Text="使用 Internet 传真服务的收件人(&X)";
+			this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
 			//
 			// 属性IToolStripMenuItem
 			//
