@@ -269,6 +269,7 @@ namespace MENU
             this.文件FToolStripMenuItem.Tag = "1";
             // An ampersand marks the following letter as the access key, so Alt+F opens this menu.
             this.文件FToolStripMenuItem.Text = "文件(&F)";
+            this.文件FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 新建ToolStripMenuItem
             // 
@@ -346,6 +347,7 @@ namespace MENU
             // Code 10106 is the last child of 101.
             this.excel工作表ToolStripMenuItem.Tag = "10106";
             this.excel工作表ToolStripMenuItem.Text = "Excel 工作表";
+            this.excel工作表ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -546,9 +548,8 @@ namespace MENU
             // This submenu's children carry codes starting with 301.
             this.工具栏ToolStripMenuItem.Name = "工具栏ToolStripMenuItem";
             this.工具栏ToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            // This is the first entry, but its Tag reads 304. The same 304 is also given to a
-            // later entry in this menu.
-            this.工具栏ToolStripMenuItem.Tag = "304";
+            // Code 301: the first entry under menu 3.
+            this.工具栏ToolStripMenuItem.Tag = "301";
             this.工具栏ToolStripMenuItem.Text = "工具栏(&T)";
             this.工具栏ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -636,7 +637,7 @@ namespace MENU
             // 
             this.分页预览PToolStripMenuItem.Name = "分页预览PToolStripMenuItem";
             this.分页预览PToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            // The same Tag value as the Toolbars entry above.
+            // Code 304 follows the separator, which takes no index.
             this.分页预览PToolStripMenuItem.Tag = "304";
             this.分页预览PToolStripMenuItem.Text = "缩略图(&H)";
             this.分页预览PToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
@@ -827,8 +828,9 @@ namespace MENU
             | Keys.Space) 
             | Keys.Alt)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-            // This Tag value has six digits, while its siblings use five.
-            this.前进FToolStripMenuItem.Tag = "301202";
+            // Code 31202: the second child of 312.
+            this.前进FToolStripMenuItem.Tag = "31202";
+            this.前进FToolStripMenuItem.Text = "前进(&F)";
             this.前进FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 向上一级UToolStripMenuItem
