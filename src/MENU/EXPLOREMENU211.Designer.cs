@@ -215,6 +215,7 @@ namespace MENU
             this.文件FToolStripMenuItem.Size = new System.Drawing.Size(73, 20);
             this.文件FToolStripMenuItem.Tag = "1";
             this.文件FToolStripMenuItem.Text = "文件(&F)";
+            this.文件FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 新建ToolStripMenuItem
             // 
@@ -262,6 +263,7 @@ namespace MENU
             this.excel工作表ToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.excel工作表ToolStripMenuItem.Tag = "10106";
             this.excel工作表ToolStripMenuItem.Text = "Excel 工作表";
+            this.excel工作表ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(157, 6);
             this.打开OToolStripMenuItem.Name = "打开OToolStripMenuItem";
@@ -392,7 +394,7 @@ namespace MENU
             this.边框ToolStripMenuItem});
             this.工具栏ToolStripMenuItem.Name = "工具栏ToolStripMenuItem";
             this.工具栏ToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.工具栏ToolStripMenuItem.Tag = "304";
+            this.工具栏ToolStripMenuItem.Tag = "301";
             this.工具栏ToolStripMenuItem.Text = "工具栏(&T)";
             this.工具栏ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             this.常用ToolStripMenuItem.Checked = true;
@@ -567,7 +569,8 @@ namespace MENU
                         | System.Windows.Forms.Keys.Space)
                         | System.Windows.Forms.Keys.Alt));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.前进FToolStripMenuItem.Tag = "301202";
+            this.前进FToolStripMenuItem.Tag = "31202";
+            this.前进FToolStripMenuItem.Text = "前进(&F)";
             this.前进FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             this.向上一级UToolStripMenuItem.Name = "向上一级UToolStripMenuItem";
             this.向上一级UToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
