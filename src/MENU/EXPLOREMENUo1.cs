@@ -273,6 +273,7 @@ namespace MENU
             // This is the root code that getMenuPoint turns into slot 1.
             this.文件FToolStripMenuItem.Tag = "1";
             this.文件FToolStripMenuItem.Text = "文件(&F)";
+            this.文件FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
             // 新建ToolStripMenuItem
             //
@@ -345,6 +346,7 @@ namespace MENU
             this.excel工作表ToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.excel工作表ToolStripMenuItem.Tag = "10106";
             this.excel工作表ToolStripMenuItem.Text = "Excel 工作表";
+            this.excel工作表ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
             // toolStripMenuItem1
             //
@@ -534,7 +536,7 @@ namespace MENU
             this.边框ToolStripMenuItem});
             this.工具栏ToolStripMenuItem.Name = "工具栏ToolStripMenuItem";
             this.工具栏ToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.工具栏ToolStripMenuItem.Tag = "304";
+            this.工具栏ToolStripMenuItem.Tag = "301";
             this.工具栏ToolStripMenuItem.Text = "工具栏(&T)";
             this.工具栏ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -804,7 +806,8 @@ namespace MENU
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
             this.前进FToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.前进FToolStripMenuItem.Tag = "301202";
+            this.前进FToolStripMenuItem.Tag = "31202";
+            this.前进FToolStripMenuItem.Text = "前进(&F)";
             this.前进FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
             // 向上一级UToolStripMenuItem
