@@ -181,6 +181,7 @@ namespace MENU
             this.文件FToolStripMenuItem.Tag = "1";
             // The "&" marks the next character as the keyboard access key and is not drawn.
             this.文件FToolStripMenuItem.Text = "文件(&F)";
+            this.文件FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 新建ToolStripMenuItem
             // 
@@ -253,6 +254,7 @@ namespace MENU
             this.excel工作表ToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.excel工作表ToolStripMenuItem.Tag = "10106";
             this.excel工作表ToolStripMenuItem.Text = "Excel 工作表";
+            this.excel工作表ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -524,7 +526,7 @@ namespace MENU
             this.边框ToolStripMenuItem});
             this.工具栏ToolStripMenuItem.Name = "工具栏ToolStripMenuItem";
             this.工具栏ToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.工具栏ToolStripMenuItem.Tag = "304";
+            this.工具栏ToolStripMenuItem.Tag = "301";
             this.工具栏ToolStripMenuItem.Text = "工具栏(&T)";
             this.工具栏ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -796,7 +798,8 @@ namespace MENU
                         | System.Windows.Forms.Keys.Space)
                         | System.Windows.Forms.Keys.Alt)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
-            this.前进FToolStripMenuItem.Tag = "301202";
+            this.前进FToolStripMenuItem.Tag = "31202";
+            this.前进FToolStripMenuItem.Text = "前进(&F)";
             this.前进FToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 向上一级UToolStripMenuItem
