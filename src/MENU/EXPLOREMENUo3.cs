@@ -248,6 +248,7 @@ namespace MENU {
             // An ampersand in Text marks the following letter as the Alt access key, so "文件(&F)"
             // is opened with Alt+F.
             this.文件FToolStripMenuItem.Text = "文件(&F)";
+            this.文件FToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             ToolStripItemCollection collection2 = this.新建ToolStripMenuItem.DropDownItems;
             // The items of this submenu are coded 10101 to 10106 in the same order as they appear
             // here.
@@ -293,6 +294,7 @@ namespace MENU {
             this.excel工作表ToolStripMenuItem.Size = new Size(0x8a, 0x16);
             this.excel工作表ToolStripMenuItem.Tag = "10106";
             this.excel工作表ToolStripMenuItem.Text = "Excel 工作表";
+            this.excel工作表ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new Size(0x9d, 6);
             this.打开OToolStripMenuItem.Name = "打开OToolStripMenuItem";
@@ -464,7 +466,7 @@ namespace MENU {
             collection10.AddRange(toolStripItems);
             this.工具栏ToolStripMenuItem.Name = "工具栏ToolStripMenuItem";
             this.工具栏ToolStripMenuItem.Size = new Size(0xad, 0x16);
-            this.工具栏ToolStripMenuItem.Tag = "304";
+            this.工具栏ToolStripMenuItem.Tag = "301";
             this.工具栏ToolStripMenuItem.Text = "工具栏(&T)";
             this.工具栏ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             // Checked and CheckState are both set. CheckState is what is drawn, so both must agree
@@ -638,7 +640,8 @@ namespace MENU {
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
             this.前进FToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Space | Keys.MButton | Keys.RButton | Keys.LButton;
             this.前进FToolStripMenuItem.Size = new Size(0xa5, 0x16);
-            this.前进FToolStripMenuItem.Tag = "301202";
+            this.前进FToolStripMenuItem.Tag = "31202";
+            this.前进FToolStripMenuItem.Text = "前进(&F)";
             this.前进FToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             this.向上一级UToolStripMenuItem.Name = "向上一级UToolStripMenuItem";
             this.向上一级UToolStripMenuItem.Size = new Size(0xa5, 0x16);
