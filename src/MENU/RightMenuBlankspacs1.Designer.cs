@@ -218,7 +218,7 @@ namespace MENU
             this.名称ToolStripMenuItem.Name = "名称ToolStripMenuItem";
             this.名称ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.名称ToolStripMenuItem.Tag = "201";
-            this.名称ToolStripMenuItem.Text = "修改时间(&N)";
+            this.名称ToolStripMenuItem.Text = "名称(&N)";
             this.名称ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 类型ToolStripMenuItem
