@@ -1226,7 +1226,7 @@ namespace MENU
             // 
             this.剪切ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("32")));
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
-            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.剪切ToolStripMenuItem.Tag = "29";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";
