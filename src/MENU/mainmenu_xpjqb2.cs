@@ -372,7 +372,7 @@ namespace MENU
             this.目录ToolStripMenuItem1.Click += new EventHandler(this.MenuItem_Click);
             this.关于剪贴簿查看器ToolStripMenuItem.Name = "关于剪贴簿查看器ToolStripMenuItem";
             this.关于剪贴簿查看器ToolStripMenuItem.Size = new Size(0xca, 0x16);
-            this.关于剪贴簿查看器ToolStripMenuItem.Tag = "601";
+            this.关于剪贴簿查看器ToolStripMenuItem.Tag = "602";
             this.关于剪贴簿查看器ToolStripMenuItem.Text = "关于剪贴簿查看器(&A)...";
             this.关于剪贴簿查看器ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             this.toolStripSeparator5.Name = "toolStripSeparator5";
