@@ -225,6 +225,7 @@ using System;
 						this.置于顶层ToolStripMenuItem.Image = ((Image)(resources.GetObject("置于顶层ToolStripMenuItem.Image")));
 						this.置于顶层ToolStripMenuItem.Name = "置于顶层ToolStripMenuItem";
 						this.置于顶层ToolStripMenuItem.Size = new Size(152, 22);
+						this.置于顶层ToolStripMenuItem.Tag = "601";
 						this.置于顶层ToolStripMenuItem.Text = "置于顶层";
 						this.置于顶层ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
 						// 
@@ -233,6 +234,7 @@ using System;
 						this.置于底层ToolStripMenuItem.Image = ((Image)(resources.GetObject("置于底层ToolStripMenuItem.Image")));
 						this.置于底层ToolStripMenuItem.Name = "置于底层ToolStripMenuItem";
 						this.置于底层ToolStripMenuItem.Size = new Size(152, 22);
+						this.置于底层ToolStripMenuItem.Tag = "602";
 						this.置于底层ToolStripMenuItem.Text = "置于底层";
 						this.置于底层ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
 						// 
@@ -241,6 +243,7 @@ using System;
 						this.上移一层ToolStripMenuItem.Image = ((Image)(resources.GetObject("上移一层ToolStripMenuItem.Image")));
 						this.上移一层ToolStripMenuItem.Name = "上移一层ToolStripMenuItem";
 						this.上移一层ToolStripMenuItem.Size = new Size(152, 22);
+						this.上移一层ToolStripMenuItem.Tag = "603";
 						this.上移一层ToolStripMenuItem.Text = "上移一层";
 						this.上移一层ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
 						// 
@@ -249,6 +252,7 @@ using System;
 						this.下移一层ToolStripMenuItem.Image = ((Image)(resources.GetObject("下移一层ToolStripMenuItem.Image")));
 						this.下移一层ToolStripMenuItem.Name = "下移一层ToolStripMenuItem";
 						this.下移一层ToolStripMenuItem.Size = new Size(152, 22);
+						this.下移一层ToolStripMenuItem.Tag = "604";
 						this.下移一层ToolStripMenuItem.Text = "下移一层";
 						this.下移一层ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
 					}
