@@ -117,7 +117,6 @@ namespace ObroZa
             {
                 pictureBox1.Left += e.X - mousexx;
                 pictureBox1.Top += e.Y - mouseyy;
-                mousexx = e.X; mouseyy = e.Y;
                 this.Refresh();
             }
             sflag = false;

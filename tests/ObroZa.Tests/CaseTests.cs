@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TestCaseNS;
 using Xunit;
@@ -108,11 +109,22 @@ namespace ObroZa.Tests
             Assert.Equal(new[] { 1, 2 }, p.shown);
         }
 
+        static void raise(Control c, string handler, int xy)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 0, xy, xy, 0) });
+        }
+
         [Fact]
         public void DragStepGoesOnWhenThePictureLiesInsideTheRectangle()
         {
             Player p = new Player(Player.step(1, "move", 1, new Rectangle(300, 300, 80, 80)), Player.step(2));
             Assert.True(p.dragpicture.Visible);
+            // Held at (5, 5), the picture follows each 10 px step of the mouse toward the rectangle.
+            raise(p.dragpicture, "OnMouseDown", 5);
+            raise(p.dragpicture, "OnMouseMove", 15);
+            raise(p.dragpicture, "OnMouseMove", 15);
+            Assert.Equal(new Point(131, 195), p.dragpicture.Location);
             p.dragpicture.Location = new Point(290, 320);
             Assert.Equal(new[] { 1 }, p.shown);
             p.dragpicture.Location = new Point(310, 320);
