@@ -35,6 +35,7 @@ namespace ObroZa
                 panev.Visible = false;
                 panev.Enabled = false;
                 ((Control)sender).Controls.Remove(panev);
+                panev.Dispose();
             }
             // A null case clears the current panel without showing a new one.
             if (e == null) return;
