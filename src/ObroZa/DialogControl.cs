@@ -154,6 +154,7 @@ namespace ObroZa
 					// The parent passed in must be the one the dialog was added to, or the removal
 					// has no effect.
 					father.Controls.Remove(diag);
+					diag.Dispose();
 					diag = null;
 				}				
 			}

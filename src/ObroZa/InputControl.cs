@@ -39,6 +39,7 @@ namespace ObroZa
                 InputBox.Refresh();
                 father.Refresh();
                 father.Controls.Remove(InputBox);
+                InputBox.Dispose();
                 InputBox = null;
                 
             }

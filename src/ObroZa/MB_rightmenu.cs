@@ -174,6 +174,7 @@ namespace ObroZa
                 {
                     father.Controls.Remove(mmenu);
                     mmenu.Enabled = false;
+                    mmenu.Dispose();
                     // This only clears the parameter. The caller's field still holds the old menu
                     // until it reassigns it.
                     mmenu = null;
