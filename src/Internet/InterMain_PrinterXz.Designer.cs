@@ -334,7 +334,7 @@ namespace Internet
             // 
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
             this.剪切ToolStripMenuItem.ShortcutKeyDisplayString = "";
-            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T)));
+            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
             this.剪切ToolStripMenuItem.Tag = "202";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";

@@ -470,9 +470,9 @@ namespace Internet
             // 
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
             this.剪切ToolStripMenuItem.ShortcutKeyDisplayString = "";
-            // The cut entry is bound to Ctrl+T, matching its T mnemonic. This binding fires the
-            // handler with code 202.
-            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Control)));
+            // The cut entry is bound to Ctrl+X; the T in the caption is only the access key. This
+            // binding fires the handler with code 202.
+            this.剪切ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Control)));
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
             this.剪切ToolStripMenuItem.Tag = "202";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";

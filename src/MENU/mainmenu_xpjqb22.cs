@@ -555,7 +555,7 @@ namespace MENU
             #region 菜单1帮助关于
             this.关于剪贴簿查看器ToolStripMenuItem.Name = "关于剪贴簿查看器ToolStripMenuItem";
             this.关于剪贴簿查看器ToolStripMenuItem.Size = new System.Drawing.Size(202, 22);
-            this.关于剪贴簿查看器ToolStripMenuItem.Tag = "601";
+            this.关于剪贴簿查看器ToolStripMenuItem.Tag = "602";
             this.关于剪贴簿查看器ToolStripMenuItem.Text = "关于剪贴簿查看器(&A)...";
             this.关于剪贴簿查看器ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             #endregion
