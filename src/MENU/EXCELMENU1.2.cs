@@ -632,11 +632,12 @@ namespace MENU
             // toolStripMenuItem21
             // 
             this.toolStripMenuItem21.Image = ((System.Drawing.Image)(resources.GetObject("EE11402")));
-            // This entry, and toolStripMenuItem22 and toolStripMenuItem23, get no Click
-            // subscription. Clicking them reports no code.
+            // This entry, and toolStripMenuItem22 and toolStripMenuItem23, report their codes through
+            // MenuItem_Click like their siblings.
             this.toolStripMenuItem21.Name = "toolStripMenuItem21";
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             this.toolStripMenuItem21.Tag="11402";
             // 
             // toolStripMenuItem22
@@ -645,6 +646,7 @@ namespace MENU
             this.toolStripMenuItem22.Name = "toolStripMenuItem22";
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             this.toolStripMenuItem22.Tag="11403";
             // 
             // 联机会议参加人ToolStripMenuItem
@@ -661,6 +663,7 @@ namespace MENU
             this.toolStripMenuItem23.Name = "toolStripMenuItem23";
             this.toolStripMenuItem23.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             this.toolStripMenuItem23.Tag="11405";
             // 
             // 属性IToolStripMenuItem

@@ -618,9 +618,9 @@ namespace MENU
             this.toolStripMenuItem21.Name = "toolStripMenuItem21";
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem21.Tag = "11402";
-            // No Click handler is attached to this item, so its Tag "11402" never reaches the
-            // shared handler.
+            // Like its siblings, this item reports its Tag through MenuItem_Click.
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem22
             // 
@@ -628,8 +628,8 @@ namespace MENU
             this.toolStripMenuItem22.Name = "toolStripMenuItem22";
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Tag = "11403";
-            // No Click handler is attached to this item either.
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 联机会议参加人ToolStripMenuItem
             // 
@@ -647,8 +647,8 @@ namespace MENU
             // The Tag "11405" and the image key "EE11406" are separate values; the image key does
             // not have to match the Tag.
             this.toolStripMenuItem23.Tag = "11405";
-            // No Click handler is attached here, so this entry is display-only.
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 属性IToolStripMenuItem
             // 

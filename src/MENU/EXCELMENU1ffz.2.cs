@@ -628,8 +628,9 @@ namespace MENU
             this.toolStripMenuItem21.Name = "toolStripMenuItem21";
             this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem21.Tag = "11402";
-            // This item has a Tag but no Click subscription, unlike its siblings.
+            // Like its siblings, this item reports its Tag through MenuItem_Click.
             this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+            this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // toolStripMenuItem22
             // 
@@ -638,6 +639,7 @@ namespace MENU
             this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
             this.toolStripMenuItem22.Tag = "11403";
             this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+            this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 联机会议参加人ToolStripMenuItem
             // 
@@ -655,6 +657,7 @@ namespace MENU
             // Its resource key ends in 06, while its Tag is "11405".
             this.toolStripMenuItem23.Tag = "11405";
             this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+            this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 属性IToolStripMenuItem
             // 
@@ -1656,9 +1659,8 @@ namespace MENU
             this.行RToolStripMenuItem1.Name = "行RToolStripMenuItem1";
             this.行RToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.行RToolStripMenuItem1.Tag = "502";
-            // The visible text differs from the name. Only the Tag "502" is what the handler sees,
-            // and its children use "502xx".
-            this.行RToolStripMenuItem1.Text = "工作表(&H)";
+            // Only the Tag "502" is what the handler sees, and its children use "502xx".
+            this.行RToolStripMenuItem1.Text = "行(&R)";
             this.行RToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 行高EToolStripMenuItem

@@ -529,8 +529,7 @@ namespace MENU
       this.打印PToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
       this.toolStripMenuItem5.Name = "toolStripMenuItem5";
       this.toolStripMenuItem5.Size = new System.Drawing.Size(163, 6);
-      // Send submenu, codes 11401 to 11405. Only 11401 and 11404 subscribe to MenuItem_Click
-      // below; the other three entries are given Tag and icon but no handler here.
+      // Send submenu, codes 11401 to 11405, each subscribed to MenuItem_Click below.
       this.发送DToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.邮件收件人ToolStripMenuItem,
             this.toolStripMenuItem21,
@@ -555,11 +554,13 @@ namespace MENU
       this.toolStripMenuItem21.Size = new System.Drawing.Size(254, 22);
       this.toolStripMenuItem21.Tag = "11402";
       this.toolStripMenuItem21.Text = "邮件收件人(审阅)(&C)...";
+      this.toolStripMenuItem21.Click += new System.EventHandler(this.MenuItem_Click);
       this.toolStripMenuItem22.Image = ((System.Drawing.Image)(resources.GetObject("EE11403")));
       this.toolStripMenuItem22.Name = "toolStripMenuItem22";
       this.toolStripMenuItem22.Size = new System.Drawing.Size(254, 22);
       this.toolStripMenuItem22.Tag = "11403";
       this.toolStripMenuItem22.Text = "传送收件人(&R)...";
+      this.toolStripMenuItem22.Click += new System.EventHandler(this.MenuItem_Click);
       this.联机会议参加人ToolStripMenuItem.Name = "联机会议参加人ToolStripMenuItem";
       this.联机会议参加人ToolStripMenuItem.Size = new System.Drawing.Size(254, 22);
       this.联机会议参加人ToolStripMenuItem.Tag = "11404";
@@ -573,6 +574,7 @@ namespace MENU
       // Code 11405 is the fifth child of 114 and follows 11404 directly.
       this.toolStripMenuItem23.Tag = "11405";
       this.toolStripMenuItem23.Text = "使用 Internet 传真服务的收件人(&X)";
+      this.toolStripMenuItem23.Click += new System.EventHandler(this.MenuItem_Click);
       this.属性IToolStripMenuItem.Name = "属性IToolStripMenuItem";
       this.属性IToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
       this.属性IToolStripMenuItem.Tag = "116";
