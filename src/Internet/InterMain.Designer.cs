@@ -773,6 +773,7 @@ namespace Internet
             this.西欧WindowsToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
             this.西欧WindowsToolStripMenuItem.Tag = "30803";
             this.西欧WindowsToolStripMenuItem.Text = "西欧(Windows)";
+            this.西欧WindowsToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
             // 简体中文GB180300ToolStripMenuItem
             // 

@@ -1429,6 +1429,7 @@ namespace Internet
             this.载入队列LToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
             this.载入队列LToolStripMenuItem.Tag = "60507";
             this.载入队列LToolStripMenuItem.Text = "载入队列(&L)";
+            this.载入队列LToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 保存队列SToolStripMenuItem
             // 
@@ -1436,6 +1437,7 @@ namespace Internet
             this.保存队列SToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
             this.保存队列SToolStripMenuItem.Tag = "60508";
             this.保存队列SToolStripMenuItem.Text = "保存队列(&S)";
+            this.保存队列SToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 传输类型RToolStripMenuItem
             // 

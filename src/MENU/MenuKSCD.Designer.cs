@@ -83,6 +83,7 @@ namespace MENU
             this.toolStripMenuItem1.Tag = "1";
             this.toolStripMenuItem1.Text = " Windows Update";
             this.toolStripMenuItem1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 启动ToolStripMenuItem
             // 
