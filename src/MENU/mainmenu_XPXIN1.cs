@@ -1782,8 +1782,8 @@ namespace MENU
             // 
             this.启动时使用播放机适合视频ToolStripMenuItem.Name = "启动时使用播放机适合视频ToolStripMenuItem";
             this.启动时使用播放机适合视频ToolStripMenuItem.Size = new System.Drawing.Size(256, 22);
-            // This tag has six digits, while its siblings have five.
-            this.启动时使用播放机适合视频ToolStripMenuItem.Tag = "218002";
+            // Code 21802: the second child of 218.
+            this.启动时使用播放机适合视频ToolStripMenuItem.Tag = "21802";
             this.启动时使用播放机适合视频ToolStripMenuItem.Text = "启动时使用播放机适合视频(&P)";
             // 
             // toolStripSeparator21
