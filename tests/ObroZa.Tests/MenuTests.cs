@@ -52,6 +52,24 @@ namespace ObroZa.Tests
             }
         }
 
+        /// <summary>
+        /// Among the tagged entries of one submenu that open no submenu, either all report their
+        /// own tags when clicked or none does.
+        /// </summary>
+        static void eachEntryReportsItsTagAsItsSiblingsDo(ToolStrip menu, List<int> pressed)
+        {
+            foreach (IGrouping<ToolStripItem, ToolStripMenuItem> entries in Player.leaves(menu.Items).ToList().GroupBy(i => i.OwnerItem))
+            {
+                List<string> silent = entries.Where(item =>
+                {
+                    pressed.Clear();
+                    item.PerformClick();
+                    return !pressed.SequenceEqual(new[] { int.Parse(item.Tag.ToString()) });
+                }).Select(item => item.Text).ToList();
+                Assert.True(silent.Count == 0 || silent.Count == entries.Count(), menu.GetType().Name + ": " + string.Join(", ", silent));
+            }
+        }
+
         [Fact]
         public void MainMenuClickReachesFatherWithTag()
         {
@@ -64,6 +82,15 @@ namespace ObroZa.Tests
             find(menu.Items, "1001").PerformClick();
 
             Assert.Equal(new[] { 1 }, father.pressed);
+
+            foreach (Type t in typeof(STDMENU).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(STDMENU))))
+            {
+                father = new MenuFather();
+                menu = (STDMENU)Activator.CreateInstance(t, true);
+                ((IMainMenu)menu).setfather(father);
+                new UserControl().Controls.Add(menu);
+                eachEntryReportsItsTagAsItsSiblingsDo(menu, father.pressed);
+            }
         }
 
         [Fact]
@@ -76,6 +103,14 @@ namespace ObroZa.Tests
             find(menu.Items, "3").PerformClick();
 
             Assert.Equal(new[] { 3 }, father.pressed);
+
+            foreach (Type t in typeof(STDRightMENU).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(STDRightMENU))))
+            {
+                father = new RightMenuFather();
+                menu = (STDRightMENU)Activator.CreateInstance(t, new object[] { new Container() });
+                ((IRightMenu)menu).setfather(father);
+                eachEntryReportsItsTagAsItsSiblingsDo(menu, father.pressed);
+            }
         }
 
         [Fact]
@@ -88,6 +123,9 @@ namespace ObroZa.Tests
             Assert.Equal(97, menu.getMenuPoint(27).X);
             Assert.Equal("[搜索]", ((IRightMenu)new RightMenuKaiShi(new Container())).getrightmenuitemdesc(3));
             Assert.Equal("", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(999999));
+            // The explorer's 工具栏 and 缩略图 carry their own codes, and 前进 has a caption.
+            Assert.Equal("[查看]下的[缩略图]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(304));
+            Assert.Equal("[查看]下的[转到]下的[前进]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(31202));
         }
 
         [Fact]
