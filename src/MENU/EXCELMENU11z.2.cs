@@ -1901,9 +1901,8 @@ namespace MENU
             // 单元格EToolStripMenuItem1
             // 
             this.单元格EToolStripMenuItem1.Name = "单元格EToolStripMenuItem1";
-            // These Keys values add up to Ctrl+1: LButton 1 + ShiftKey 16 + Space 32 = 49, which
-            // is Keys.D1, combined with the Control modifier.
-            this.单元格EToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control;
+            // This shortcut is Ctrl+1: Keys.D1 combined with the Control modifier.
+            this.单元格EToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1;
             this.单元格EToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.单元格EToolStripMenuItem1.Tag = "501";
             this.单元格EToolStripMenuItem1.Text = "单元格(&E)...";

@@ -1647,9 +1647,8 @@ namespace MENU
             // 
             this.单元格EToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("EE00501")));
             this.单元格EToolStripMenuItem1.Name = "单元格EToolStripMenuItem1";
-            // This shortcut value is a bitwise OR of several Keys members, not one letter combined
-            // with modifiers.
-            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control)));
+            // This shortcut is Ctrl+1: Keys.D1 combined with the Control modifier.
+            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
             this.单元格EToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.单元格EToolStripMenuItem1.Tag = "501";
             this.单元格EToolStripMenuItem1.Text = "单元格(&E)...";

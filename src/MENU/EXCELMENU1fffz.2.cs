@@ -1404,12 +1404,10 @@ namespace MENU
             // 单元格EToolStripMenuItem1
             this.单元格EToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("EE00501")));
             this.单元格EToolStripMenuItem1.Name = "单元格EToolStripMenuItem1";
-            // This shortcut is built by OR-ing several Keys values into one combined value.
+            // This shortcut is Ctrl+1, Keys.D1 OR-ed with the Control modifier.
             // ToolStripMenuItem checks the combination when it is assigned, so changing the
             // combination can throw at startup.
-            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey)
-                        | System.Windows.Forms.Keys.Space)
-                        | System.Windows.Forms.Keys.Control))));
+            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
             this.单元格EToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.单元格EToolStripMenuItem1.Tag = "501";
             this.单元格EToolStripMenuItem1.Text = "图表区(&E)...";

@@ -1637,11 +1637,9 @@ namespace MENU
             // 
             this.单元格EToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("EE00501")));
             this.单元格EToolStripMenuItem1.Name = "单元格EToolStripMenuItem1";
-            // The ShortcutKeys value is an OR of several Keys flags, and the combined value is
+            // The ShortcutKeys value is Ctrl+1, an OR of Keys.Control and Keys.D1, and the combined value is
             // cast back to Keys.
-            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control)));
+            this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
             this.单元格EToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
             this.单元格EToolStripMenuItem1.Tag = "501";
             // Its name, its text and its code are each independent. The handler sees "501" no

@@ -2197,7 +2197,7 @@ namespace MENU
 			// 单元格EToolStripMenuItem1
 			//
 			this.单元格EToolStripMenuItem1.Name = "单元格EToolStripMenuItem1";
-			this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey) | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control)));
+			this.单元格EToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1)));
 			// The Format column is 174 wide.
 			this.单元格EToolStripMenuItem1.Size = new System.Drawing.Size(174, 22);
 	    		// "501" is menu 5, item 01. It is a separate object from Insert's similarly named

@@ -811,10 +811,8 @@ namespace MENU
             // 后退ToolStripMenuItem
             // 
             this.后退ToolStripMenuItem.Name = "后退ToolStripMenuItem";
-            // The shortcut value is built from bitwise-OR'd Keys flags combined with Alt.
-            this.后退ToolStripMenuItem.ShortcutKeys = ((Keys)((((Keys.LButton | Keys.MButton) 
-            | Keys.Space) 
-            | Keys.Alt)));
+            // The shortcut is Alt+Left: Keys.Left combined with Alt.
+            this.后退ToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Alt | Keys.Left)));
             this.后退ToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
             this.后退ToolStripMenuItem.Tag = "31201";
             this.后退ToolStripMenuItem.Text = "后退(&B)";
@@ -823,10 +821,7 @@ namespace MENU
             // 前进FToolStripMenuItem
             // 
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
-            this.前进FToolStripMenuItem.ShortcutKeys = ((Keys)(((((Keys.LButton | Keys.RButton) 
-            | Keys.MButton) 
-            | Keys.Space) 
-            | Keys.Alt)));
+            this.前进FToolStripMenuItem.ShortcutKeys = ((Keys)((Keys.Alt | Keys.Right)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
             // Code 31202: the second child of 312.
             this.前进FToolStripMenuItem.Tag = "31202";

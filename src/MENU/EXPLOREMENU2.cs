@@ -787,9 +787,7 @@ namespace MENU
             // 前进FToolStripMenuItem
             // 
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
-            this.前进FToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((((System.Windows.Forms.Keys.XButton1 | System.Windows.Forms.Keys.XButton2)
-            | System.Windows.Forms.Keys.Space)
-            | System.Windows.Forms.Keys.Alt)));
+            this.前进FToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
             this.前进FToolStripMenuItem.Tag = "31202";
             this.前进FToolStripMenuItem.Text = "前进(&F)";

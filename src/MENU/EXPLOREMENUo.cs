@@ -866,9 +866,7 @@ namespace MENU
             // 后退ToolStripMenuItem
             // 
             this.后退ToolStripMenuItem.Name = "后退ToolStripMenuItem";
-            this.后退ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.MButton)
-                        | System.Windows.Forms.Keys.Space)
-                        | System.Windows.Forms.Keys.Alt)));
+            this.后退ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left)));
             this.后退ToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
             this.后退ToolStripMenuItem.Tag = "31201";
             this.后退ToolStripMenuItem.Text = "后退(&B)";
@@ -877,10 +875,7 @@ namespace MENU
             // 前进FToolStripMenuItem
             // 
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
-            this.前进FToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.RButton)
-                        | System.Windows.Forms.Keys.MButton)
-                        | System.Windows.Forms.Keys.Space)
-                        | System.Windows.Forms.Keys.Alt)));
+            this.前进FToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right)));
             this.前进FToolStripMenuItem.Size = new System.Drawing.Size(165, 22);
             this.前进FToolStripMenuItem.Tag = "31202";
             this.前进FToolStripMenuItem.Text = "前进(&F)";

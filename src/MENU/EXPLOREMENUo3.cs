@@ -630,15 +630,15 @@ namespace MENU {
             this.toolStripMenuItem4.Text = "转到(&O)";
             this.toolStripMenuItem4.Click += new EventHandler(this.MenuItem_Click);
             this.后退ToolStripMenuItem.Name = "后退ToolStripMenuItem";
-            // This shortcut is built from combined Keys flags. It is assigned as given, and
-            // whatever key value results is what triggers the item.
-            this.后退ToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Space | Keys.MButton | Keys.LButton;
+            // This shortcut is Alt+Left. It is assigned as given, and that key combination is
+            // what triggers the item.
+            this.后退ToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Left;
             this.后退ToolStripMenuItem.Size = new Size(0xa5, 0x16);
             this.后退ToolStripMenuItem.Tag = "31201";
             this.后退ToolStripMenuItem.Text = "后退(&B)";
             this.后退ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             this.前进FToolStripMenuItem.Name = "前进FToolStripMenuItem";
-            this.前进FToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Space | Keys.MButton | Keys.RButton | Keys.LButton;
+            this.前进FToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Right;
             this.前进FToolStripMenuItem.Size = new Size(0xa5, 0x16);
             this.前进FToolStripMenuItem.Tag = "31202";
             this.前进FToolStripMenuItem.Text = "前进(&F)";

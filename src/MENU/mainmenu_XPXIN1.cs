@@ -718,11 +718,8 @@ namespace MENU
             // 完整模式ToolStripMenuItem
             // 
             this.完整模式ToolStripMenuItem.Name = "完整模式ToolStripMenuItem";
-            // The shortcut is the bitwise OR of the listed Keys values, so the resulting key code
-            // comes from that combination and not from any single named key.
-            this.完整模式ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control))));
+            // The shortcut is Ctrl+1: Keys.D1 combined with the Control modifier.
+            this.完整模式ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.D1 | System.Windows.Forms.Keys.Control)));
             this.完整模式ToolStripMenuItem.Size = new System.Drawing.Size(238, 22);
             // The View children run from 10201 (完整模式) to 10218 (视频大小), following list order and
             // skipping separators.
@@ -733,9 +730,7 @@ namespace MENU
             // 外观模式ToolStripMenuItem
             // 
             this.外观模式ToolStripMenuItem.Name = "外观模式ToolStripMenuItem";
-            this.外观模式ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control))));
+            this.外观模式ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.D2 | System.Windows.Forms.Keys.Control)));
             this.外观模式ToolStripMenuItem.Size = new System.Drawing.Size(238, 22);
             this.外观模式ToolStripMenuItem.Tag = "10202";
             this.外观模式ToolStripMenuItem.Text = "外观模式(&K)";
@@ -1795,9 +1790,7 @@ namespace MENU
             // 
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             // Unlike the View-mode shortcuts, this combination includes Alt rather than Control.
-            this.toolStripMenuItem6.ShortcutKeys = ((System.Windows.Forms.Keys)((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Alt)));
+            this.toolStripMenuItem6.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.D1 | System.Windows.Forms.Keys.Alt)));
             this.toolStripMenuItem6.Size = new System.Drawing.Size(256, 22);
             this.toolStripMenuItem6.Tag = "21803";
             this.toolStripMenuItem6.Text = "50%(&5)";
@@ -1805,9 +1798,7 @@ namespace MENU
             // toolStripMenuItem7
             // 
             this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.ShortcutKeys = ((System.Windows.Forms.Keys)((((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Alt)));
+            this.toolStripMenuItem7.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.D2 | System.Windows.Forms.Keys.Alt)));
             this.toolStripMenuItem7.Size = new System.Drawing.Size(256, 22);
             this.toolStripMenuItem7.Tag = "21804";
             this.toolStripMenuItem7.Text = "100%(&1)";
@@ -1815,10 +1806,7 @@ namespace MENU
             // toolStripMenuItem8
             // 
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.RButton) 
-            | System.Windows.Forms.Keys.ShiftKey) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Alt)));
+            this.toolStripMenuItem8.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.D3 | System.Windows.Forms.Keys.Alt)));
             this.toolStripMenuItem8.Size = new System.Drawing.Size(256, 22);
             this.toolStripMenuItem8.Tag = "21805";
             this.toolStripMenuItem8.Text = "200%(&2)";
