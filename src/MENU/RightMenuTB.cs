@@ -106,7 +106,7 @@ namespace MENU
             // 22-pixel rows of the other menus.
             this.图表区格式ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.图表区格式ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.图表区格式ToolStripMenuItem.Tag = (object)"1";
+            this.图表区格式ToolStripMenuItem.Tag = "1";
             this.图表区格式ToolStripMenuItem.Text = "图表区格式(&O)";
             // Click fires for a mouse click and for the access key marked by "&" in Text.
             this.图表区格式ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
@@ -123,7 +123,7 @@ namespace MENU
             this.图表类型ToolStripMenuItem.Name = "图表类型ToolStripMenuItem";
             this.图表类型ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.图表类型ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.图表类型ToolStripMenuItem.Tag = (object)"2";
+            this.图表类型ToolStripMenuItem.Tag = "2";
             this.图表类型ToolStripMenuItem.Text = "图表类型(&Y)";
             this.图表类型ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -132,7 +132,7 @@ namespace MENU
             this.源数据ToolStripMenuItem.Name = "源数据ToolStripMenuItem";
             this.源数据ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.源数据ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.源数据ToolStripMenuItem.Tag = (object)"3";
+            this.源数据ToolStripMenuItem.Tag = "3";
             this.源数据ToolStripMenuItem.Text = "源数据(&S)";
             this.源数据ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -141,7 +141,7 @@ namespace MENU
             this.图表选项ToolStripMenuItem.Name = "图表选项ToolStripMenuItem";
             this.图表选项ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.图表选项ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.图表选项ToolStripMenuItem.Tag = (object)"4";
+            this.图表选项ToolStripMenuItem.Tag = "4";
             this.图表选项ToolStripMenuItem.Text = "图表选项(&I)";
             this.图表选项ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -150,7 +150,7 @@ namespace MENU
             this.位置ToolStripMenuItem.Name = "位置ToolStripMenuItem";
             this.位置ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.位置ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.位置ToolStripMenuItem.Tag = (object)"5";
+            this.位置ToolStripMenuItem.Tag = "5";
             this.位置ToolStripMenuItem.Text = "位置(&L)";
             this.位置ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -164,7 +164,7 @@ namespace MENU
             this.设置三维视图格式ToolStripMenuItem.Name = "设置三维视图格式ToolStripMenuItem";
             this.设置三维视图格式ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.设置三维视图格式ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.设置三维视图格式ToolStripMenuItem.Tag = (object)"6";
+            this.设置三维视图格式ToolStripMenuItem.Tag = "6";
             this.设置三维视图格式ToolStripMenuItem.Text = "设置三维视图格式(&V)";
             this.设置三维视图格式ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -173,7 +173,7 @@ namespace MENU
             this.图表窗口ToolStripMenuItem.Name = "图表窗口ToolStripMenuItem";
             this.图表窗口ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.图表窗口ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.图表窗口ToolStripMenuItem.Tag = (object)"7";
+            this.图表窗口ToolStripMenuItem.Tag = "7";
             this.图表窗口ToolStripMenuItem.Text = "图表窗口(&W)";
             this.图表窗口ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -188,7 +188,7 @@ namespace MENU
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
             this.剪切ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.剪切ToolStripMenuItem.Tag = (object)"8";
+            this.剪切ToolStripMenuItem.Tag = "8";
             this.剪切ToolStripMenuItem.Text = "剪切(&T)";
             this.剪切ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -198,7 +198,7 @@ namespace MENU
             this.复制ToolStripMenuItem.Name = "复制ToolStripMenuItem";
             this.复制ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.复制ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.复制ToolStripMenuItem.Tag = (object)"9";
+            this.复制ToolStripMenuItem.Tag = "9";
             this.复制ToolStripMenuItem.Text = "复制(&C)";
             this.复制ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -210,7 +210,7 @@ namespace MENU
             this.粘贴ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
             // First two-digit Tag. Tags are strings, so code matching them must compare whole
             // values: "10" is not "1" followed by anything.
-            this.粘贴ToolStripMenuItem.Tag = (object)"10";
+            this.粘贴ToolStripMenuItem.Tag = "10";
             this.粘贴ToolStripMenuItem.Text = "粘贴(&P)";
             this.粘贴ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -219,7 +219,7 @@ namespace MENU
             this.清除ToolStripMenuItem.Name = "清除ToolStripMenuItem";
             this.清除ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.清除ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.清除ToolStripMenuItem.Tag = (object)"11";
+            this.清除ToolStripMenuItem.Tag = "11";
             this.清除ToolStripMenuItem.Text = "清除(&A)";
             this.清除ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -233,7 +233,7 @@ namespace MENU
             this.置于顶层ToolStripMenuItem.Name = "置于顶层ToolStripMenuItem";
             this.置于顶层ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.置于顶层ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.置于顶层ToolStripMenuItem.Tag = (object)"12";
+            this.置于顶层ToolStripMenuItem.Tag = "12";
             this.置于顶层ToolStripMenuItem.Text = "置于顶层(&T)";
             this.置于顶层ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -242,7 +242,7 @@ namespace MENU
             this.置于底层ToolStripMenuItem.Name = "置于底层ToolStripMenuItem";
             this.置于底层ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.置于底层ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.置于底层ToolStripMenuItem.Tag = (object)"13";
+            this.置于底层ToolStripMenuItem.Tag = "13";
             this.置于底层ToolStripMenuItem.Text = "置于底层(&K)";
             this.置于底层ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -256,7 +256,7 @@ namespace MENU
             this.指定宏ToolStripMenuItem.Name = "指定宏ToolStripMenuItem";
             this.指定宏ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.指定宏ToolStripMenuItem.Size = new System.Drawing.Size(147, 20);
-            this.指定宏ToolStripMenuItem.Tag = (object)"14";
+            this.指定宏ToolStripMenuItem.Tag = "14";
             this.指定宏ToolStripMenuItem.Text = "指定宏(&N)";
             this.指定宏ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
         }

@@ -81,7 +81,7 @@ namespace MENU
             this.切换至ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             // Tags follow display order and skip separators. Inserting an item means renumbering
             // the later ones.
-            this.切换至ToolStripMenuItem.Tag = (object)"1";
+            this.切换至ToolStripMenuItem.Tag = "1";
             // "&S" makes S the access key. It is drawn underlined, and the ampersand itself is not
             // shown.
             this.切换至ToolStripMenuItem.Text = "切换至(&S)";
@@ -91,7 +91,7 @@ namespace MENU
             //
             this.前置ToolStripMenuItem.Name = "前置ToolStripMenuItem";
             this.前置ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.前置ToolStripMenuItem.Tag = (object)"2";
+            this.前置ToolStripMenuItem.Tag = "2";
             this.前置ToolStripMenuItem.Text = "前置(&B)";
             this.前置ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -105,7 +105,7 @@ namespace MENU
             //
             this.最小化ToolStripMenuItem.Name = "最小化ToolStripMenuItem";
             this.最小化ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.最小化ToolStripMenuItem.Tag = (object)"3";
+            this.最小化ToolStripMenuItem.Tag = "3";
             this.最小化ToolStripMenuItem.Text = "最小化(&M)";
             this.最小化ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -113,7 +113,7 @@ namespace MENU
             //
             this.最大化ToolStripMenuItem.Name = "最大化ToolStripMenuItem";
             this.最大化ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.最大化ToolStripMenuItem.Tag = (object)"4";
+            this.最大化ToolStripMenuItem.Tag = "4";
             this.最大化ToolStripMenuItem.Text = "最大化(&X)";
             this.最大化ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -121,7 +121,7 @@ namespace MENU
             //
             this.层叠ToolStripMenuItem.Name = "层叠ToolStripMenuItem";
             this.层叠ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.层叠ToolStripMenuItem.Tag = (object)"5";
+            this.层叠ToolStripMenuItem.Tag = "5";
             this.层叠ToolStripMenuItem.Text = "层叠(&C)";
             this.层叠ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -129,7 +129,7 @@ namespace MENU
             //
             this.横向平铺ToolStripMenuItem.Name = "横向平铺ToolStripMenuItem";
             this.横向平铺ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.横向平铺ToolStripMenuItem.Tag = (object)"6";
+            this.横向平铺ToolStripMenuItem.Tag = "6";
             this.横向平铺ToolStripMenuItem.Text = "横向平铺(&H)";
             this.横向平铺ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -137,7 +137,7 @@ namespace MENU
             //
             this.纵向平铺ToolStripMenuItem.Name = "纵向平铺ToolStripMenuItem";
             this.纵向平铺ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.纵向平铺ToolStripMenuItem.Tag = (object)"7";
+            this.纵向平铺ToolStripMenuItem.Tag = "7";
             this.纵向平铺ToolStripMenuItem.Text = "纵向平铺(&V)";
             this.纵向平铺ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -150,7 +150,7 @@ namespace MENU
             //
             this.结束任务ToolStripMenuItem.Name = "结束任务ToolStripMenuItem";
             this.结束任务ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.结束任务ToolStripMenuItem.Tag = (object)"8";
+            this.结束任务ToolStripMenuItem.Tag = "8";
             this.结束任务ToolStripMenuItem.Text = "结束任务(&E)";
             this.结束任务ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -158,7 +158,7 @@ namespace MENU
             //
             this.转到进程GToolStripMenuItem.Name = "转到进程GToolStripMenuItem";
             this.转到进程GToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.转到进程GToolStripMenuItem.Tag = (object)"9";
+            this.转到进程GToolStripMenuItem.Tag = "9";
             this.转到进程GToolStripMenuItem.Text = "转到进程(&G)";
             this.转到进程GToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
 

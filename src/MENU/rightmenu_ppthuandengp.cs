@@ -147,7 +147,7 @@ namespace MENU
             this.下一张ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Tags are strings, not ints. Any code that reads them must compare or parse them as
             // text. For example, "1" and "10" are different keys.
-            this.下一张ToolStripMenuItem.Tag = ((object)("1"));
+            this.下一张ToolStripMenuItem.Tag = "1";
             // The "&" before a letter in the text marks that letter as the keyboard mnemonic shown
             // underlined in the menu.
             this.下一张ToolStripMenuItem.Text = "下一张(&N)";
@@ -158,7 +158,7 @@ namespace MENU
             // 
             this.上一张ToolStripMenuItem.Name = "上一张ToolStripMenuItem";
             this.上一张ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
-            this.上一张ToolStripMenuItem.Tag = ((object)("2"));
+            this.上一张ToolStripMenuItem.Tag = "2";
             this.上一张ToolStripMenuItem.Text = "上一张(&P)";
             this.上一张ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -166,7 +166,7 @@ namespace MENU
             // 
             this.上次查看过的ToolStripMenuItem.Name = "上次查看过的ToolStripMenuItem";
             this.上次查看过的ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
-            this.上次查看过的ToolStripMenuItem.Tag = ((object)("3"));
+            this.上次查看过的ToolStripMenuItem.Tag = "3";
             this.上次查看过的ToolStripMenuItem.Text = "上次查看过的(&V)";
             this.上次查看过的ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -193,7 +193,7 @@ namespace MENU
             // Codes for submenu items append a two-digit index to the parent's code. For example,
             // parent "4" gives "401" to "408". Parent items such as this one get a code but no
             // Click handler, so opening the submenu never reaches MenuItem_Click.
-            this.定位至幻灯片ToolStripMenuItem.Tag = ((object)("4"));
+            this.定位至幻灯片ToolStripMenuItem.Tag = "4";
             this.定位至幻灯片ToolStripMenuItem.Text = "定位至幻灯片(&G)";
 
             this.中国茶文化ToolStripMenuItem.Name = "中国茶文化ToolStripMenuItem";
@@ -202,7 +202,7 @@ namespace MENU
             // Slide jump codes run from 401 to 408, matching the leading number in each item's
             // text. Adding a slide means adding the next code, 409. Codes of 410 and above would
             // use two digits for the slide index.
-            this.中国茶文化ToolStripMenuItem.Tag = ((object)("401"));
+            this.中国茶文化ToolStripMenuItem.Tag = "401";
             this.中国茶文化ToolStripMenuItem.Text = "1 中国茶文化";
             this.中国茶文化ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -210,7 +210,7 @@ namespace MENU
             // 
             this.百科名片ToolStripMenuItem.Name = "百科名片ToolStripMenuItem";
             this.百科名片ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.百科名片ToolStripMenuItem.Tag = ((object)("402"));
+            this.百科名片ToolStripMenuItem.Tag = "402";
             this.百科名片ToolStripMenuItem.Text = "2 百科名片";
             this.百科名片ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -218,7 +218,7 @@ namespace MENU
             // 
             this.品种ToolStripMenuItem.Name = "品种ToolStripMenuItem";
             this.品种ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.品种ToolStripMenuItem.Tag = ((object)("403"));
+            this.品种ToolStripMenuItem.Tag = "403";
             this.品种ToolStripMenuItem.Text = "3 品种";
             this.品种ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -226,7 +226,7 @@ namespace MENU
             // 
             this.功效ToolStripMenuItem.Name = "功效ToolStripMenuItem";
             this.功效ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.功效ToolStripMenuItem.Tag = ((object)("404"));
+            this.功效ToolStripMenuItem.Tag = "404";
             this.功效ToolStripMenuItem.Text = "4 功效";
             this.功效ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -234,7 +234,7 @@ namespace MENU
             // 
             this.茶文化ToolStripMenuItem.Name = "茶文化ToolStripMenuItem";
             this.茶文化ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.茶文化ToolStripMenuItem.Tag = ((object)("405"));
+            this.茶文化ToolStripMenuItem.Tag = "405";
             this.茶文化ToolStripMenuItem.Text = "5 茶文化 一";
             this.茶文化ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -242,7 +242,7 @@ namespace MENU
             // 
             this.幻灯片6ToolStripMenuItem.Name = "幻灯片6ToolStripMenuItem";
             this.幻灯片6ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.幻灯片6ToolStripMenuItem.Tag = ((object)("406"));
+            this.幻灯片6ToolStripMenuItem.Tag = "406";
             this.幻灯片6ToolStripMenuItem.Text = "6 茶文化 二";
             this.幻灯片6ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -250,7 +250,7 @@ namespace MENU
             // 
             this.内容涵盖ToolStripMenuItem.Name = "内容涵盖ToolStripMenuItem";
             this.内容涵盖ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.内容涵盖ToolStripMenuItem.Tag = ((object)("407"));
+            this.内容涵盖ToolStripMenuItem.Tag = "407";
             this.内容涵盖ToolStripMenuItem.Text = "7 内容涵盖";
             this.内容涵盖ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -258,7 +258,7 @@ namespace MENU
             // 
             this.茶文化ToolStripMenuItem1.Name = "茶文化ToolStripMenuItem1";
             this.茶文化ToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.茶文化ToolStripMenuItem1.Tag = ((object)("408"));
+            this.茶文化ToolStripMenuItem1.Tag = "408";
             this.茶文化ToolStripMenuItem1.Text = "8 茶文化";
             this.茶文化ToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -269,14 +269,14 @@ namespace MENU
             this.自定义幻灯片ToolStripMenuItem.Name = "自定义幻灯片ToolStripMenuItem";
             this.自定义幻灯片ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Parent only. Its code is 5 and its child's code is 501.
-            this.自定义幻灯片ToolStripMenuItem.Tag = ((object)("5"));
+            this.自定义幻灯片ToolStripMenuItem.Tag = "5";
             this.自定义幻灯片ToolStripMenuItem.Text = "自定义放映(&W)";
             // 
             // 自定义放映1ToolStripMenuItem
             // 
             this.自定义放映1ToolStripMenuItem.Name = "自定义放映1ToolStripMenuItem";
             this.自定义放映1ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.自定义放映1ToolStripMenuItem.Tag = ((object)("501"));
+            this.自定义放映1ToolStripMenuItem.Tag = "501";
             this.自定义放映1ToolStripMenuItem.Text = "自定义放映 1";
             this.自定义放映1ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -299,7 +299,7 @@ namespace MENU
             this.屏幕ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Parent only, with code 6. Its children are coded 601 to 605, in the order they
             // appear.
-            this.屏幕ToolStripMenuItem.Tag = ((object)("6"));
+            this.屏幕ToolStripMenuItem.Tag = "6";
             this.屏幕ToolStripMenuItem.Text = "屏幕(&C)";
             // 
             // 黑屏BToolStripMenuItem
@@ -307,7 +307,7 @@ namespace MENU
             this.黑屏BToolStripMenuItem.Name = "黑屏BToolStripMenuItem";
             // The screen submenu items are 190 pixels wide to fit the longest label in the group.
             this.黑屏BToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.黑屏BToolStripMenuItem.Tag = ((object)("601"));
+            this.黑屏BToolStripMenuItem.Tag = "601";
             this.黑屏BToolStripMenuItem.Text = "黑屏(&B)";
             this.黑屏BToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -315,7 +315,7 @@ namespace MENU
             // 
             this.白屏WToolStripMenuItem.Name = "白屏WToolStripMenuItem";
             this.白屏WToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.白屏WToolStripMenuItem.Tag = ((object)("602"));
+            this.白屏WToolStripMenuItem.Tag = "602";
             this.白屏WToolStripMenuItem.Text = "白屏(&W)";
             this.白屏WToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -328,7 +328,7 @@ namespace MENU
             // 
             this.显示隐藏墨迹标记AToolStripMenuItem.Name = "显示隐藏墨迹标记AToolStripMenuItem";
             this.显示隐藏墨迹标记AToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.显示隐藏墨迹标记AToolStripMenuItem.Tag = ((object)("603"));
+            this.显示隐藏墨迹标记AToolStripMenuItem.Tag = "603";
             this.显示隐藏墨迹标记AToolStripMenuItem.Text = "显示/隐藏墨迹标记(&A)";
             this.显示隐藏墨迹标记AToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -336,7 +336,7 @@ namespace MENU
             // 
             this.演讲者备注ToolStripMenuItem.Name = "演讲者备注ToolStripMenuItem";
             this.演讲者备注ToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.演讲者备注ToolStripMenuItem.Tag = ((object)("604"));
+            this.演讲者备注ToolStripMenuItem.Tag = "604";
             this.演讲者备注ToolStripMenuItem.Text = "演讲者备注(&K)";
             this.演讲者备注ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             //
@@ -349,7 +349,7 @@ namespace MENU
             // 
             this.切换程序PToolStripMenuItem.Name = "切换程序PToolStripMenuItem";
             this.切换程序PToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.切换程序PToolStripMenuItem.Tag = ((object)("605"));
+            this.切换程序PToolStripMenuItem.Tag = "605";
             this.切换程序PToolStripMenuItem.Text = "切换程序(&P)";
             this.切换程序PToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -370,7 +370,7 @@ namespace MENU
             this.指针选项ToolStripMenuItem.Name = "指针选项ToolStripMenuItem";
             this.指针选项ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Parent only, with code 7.
-            this.指针选项ToolStripMenuItem.Tag = ((object)("7"));
+            this.指针选项ToolStripMenuItem.Tag = "7";
             this.指针选项ToolStripMenuItem.Text = "指针选项(&O)";
             // 
             // 箭头AToolStripMenuItem
@@ -379,7 +379,7 @@ namespace MENU
             // The pointer submenu items are 220 pixels wide, the widest in the menu, to fit the
             // longest label in the group.
             this.箭头AToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.箭头AToolStripMenuItem.Tag = ((object)("701"));
+            this.箭头AToolStripMenuItem.Tag = "701";
             this.箭头AToolStripMenuItem.Text = "箭头(&A)";
             this.箭头AToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -387,7 +387,7 @@ namespace MENU
             // 
             this.圆珠笔BToolStripMenuItem.Name = "圆珠笔BToolStripMenuItem";
             this.圆珠笔BToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.圆珠笔BToolStripMenuItem.Tag = ((object)("702"));
+            this.圆珠笔BToolStripMenuItem.Tag = "702";
             this.圆珠笔BToolStripMenuItem.Text = "圆珠笔(&B)";
             this.圆珠笔BToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -395,7 +395,7 @@ namespace MENU
             // 
             this.毡尖笔ToolStripMenuItem.Name = "毡尖笔ToolStripMenuItem";
             this.毡尖笔ToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.毡尖笔ToolStripMenuItem.Tag = ((object)("703"));
+            this.毡尖笔ToolStripMenuItem.Tag = "703";
             this.毡尖笔ToolStripMenuItem.Text = "毡尖笔";
             this.毡尖笔ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -403,7 +403,7 @@ namespace MENU
             // 
             this.荧光笔HToolStripMenuItem.Name = "荧光笔HToolStripMenuItem";
             this.荧光笔HToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.荧光笔HToolStripMenuItem.Tag = ((object)("704"));
+            this.荧光笔HToolStripMenuItem.Tag = "704";
             this.荧光笔HToolStripMenuItem.Text = "荧光笔(&H)";
             this.荧光笔HToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -421,7 +421,7 @@ namespace MENU
             // This third-level parent follows the same pattern one step deeper. "705" plus "01"
             // gives "70501". Codes can therefore have 1, 3 or 5 digits, depending on how deep the
             // item sits.
-            this.墨迹颜色CToolStripMenuItem.Tag = ((object)("705"));
+            this.墨迹颜色CToolStripMenuItem.Tag = "705";
             this.墨迹颜色CToolStripMenuItem.Text = "墨迹颜色(&C)";
             // 
             // 自动ToolStripMenuItem
@@ -429,7 +429,7 @@ namespace MENU
             this.自动ToolStripMenuItem.Name = "自动ToolStripMenuItem";
             this.自动ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             // The leading spaces in this text are part of the label as it is shown in the menu.
-            this.自动ToolStripMenuItem.Tag = ((object)("70501"));
+            this.自动ToolStripMenuItem.Tag = "70501";
             this.自动ToolStripMenuItem.Text = "     自动";
             this.自动ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -442,7 +442,7 @@ namespace MENU
             // 
             this.橡皮擦RToolStripMenuItem.Name = "橡皮擦RToolStripMenuItem";
             this.橡皮擦RToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.橡皮擦RToolStripMenuItem.Tag = ((object)("706"));
+            this.橡皮擦RToolStripMenuItem.Tag = "706";
             this.橡皮擦RToolStripMenuItem.Text = "橡皮擦(&R)";
             this.橡皮擦RToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -450,7 +450,7 @@ namespace MENU
             // 
             this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Name = "擦除幻灯片上的所有墨迹EToolStripMenuItem";
             this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Tag = ((object)("707"));
+            this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Tag = "707";
             this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Text = "擦除幻灯片上的所有墨迹(&E)";
             this.擦除幻灯片上的所有墨迹EToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -468,7 +468,7 @@ namespace MENU
             this.箭头选项OToolStripMenuItem.Name = "箭头选项OToolStripMenuItem";
             this.箭头选项OToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
             // Parent only. Its children use codes 70801 to 70803.
-            this.箭头选项OToolStripMenuItem.Tag = ((object)("708"));
+            this.箭头选项OToolStripMenuItem.Tag = "708";
             this.箭头选项OToolStripMenuItem.Text = "箭头选项(&O)";
             // 
             // 自动UToolStripMenuItem
@@ -476,7 +476,7 @@ namespace MENU
             this.自动UToolStripMenuItem.Name = "自动UToolStripMenuItem";
             this.自动UToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             // The pointer-arrow choices are 70801 to 70803, all under parent 708.
-            this.自动UToolStripMenuItem.Tag = ((object)("70801"));
+            this.自动UToolStripMenuItem.Tag = "70801";
             this.自动UToolStripMenuItem.Text = "自动(&U)";
             this.自动UToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -484,7 +484,7 @@ namespace MENU
             // 
             this.可见VToolStripMenuItem.Name = "可见VToolStripMenuItem";
             this.可见VToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.可见VToolStripMenuItem.Tag = ((object)("70802"));
+            this.可见VToolStripMenuItem.Tag = "70802";
             this.可见VToolStripMenuItem.Text = "可见(&V)";
             this.可见VToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -492,7 +492,7 @@ namespace MENU
             // 
             this.永远隐藏HToolStripMenuItem.Name = "永远隐藏HToolStripMenuItem";
             this.永远隐藏HToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.永远隐藏HToolStripMenuItem.Tag = ((object)("70803"));
+            this.永远隐藏HToolStripMenuItem.Tag = "70803";
             this.永远隐藏HToolStripMenuItem.Text = "永远隐藏(&H)";
             this.永远隐藏HToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -506,7 +506,7 @@ namespace MENU
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Help is a top-level leaf, coded 8.
-            this.帮助ToolStripMenuItem.Tag = ((object)("8"));
+            this.帮助ToolStripMenuItem.Tag = "8";
             this.帮助ToolStripMenuItem.Text = "帮助(&H)";
             this.帮助ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -520,7 +520,7 @@ namespace MENU
             this.暂停ToolStripMenuItem.Name = "暂停ToolStripMenuItem";
             this.暂停ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // Pause is coded 9.
-            this.暂停ToolStripMenuItem.Tag = ((object)("9"));
+            this.暂停ToolStripMenuItem.Tag = "9";
             this.暂停ToolStripMenuItem.Text = "暂停(&S)";
             this.暂停ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
@@ -529,7 +529,7 @@ namespace MENU
             this.结束放映ToolStripMenuItem.Name = "结束放映ToolStripMenuItem";
             this.结束放映ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             // End show is coded 10, the highest top-level code.
-            this.结束放映ToolStripMenuItem.Tag = ((object)("10"));
+            this.结束放映ToolStripMenuItem.Tag = "10";
             this.结束放映ToolStripMenuItem.Text = "结束放映(&E)";
             this.结束放映ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
         }
