@@ -183,10 +183,10 @@ namespace DIAG
         {
             if (c.Name == "button1") return "点击“确定”按钮";
             else if (c.Name == "button4") return "点击“取消”按钮";
-            else if (c.Name == "checkBox1") { if (!checkBox1.Checked) return "选中\"" + c.Text.Substring(0, 9).ToString() + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 9).ToString() + "\"复选框"; }
-            else if (c.Name == "checkBox2") { if (!checkBox2.Checked) return "选中\"" + c.Text.Substring(0, 18).ToString() + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 18).ToString() + "\"复选框"; }
-            else if (c.Name == "checkBox3") { if (!checkBox3.Checked) return "选中\"" + c.Text.Substring(0, 14).ToString() + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 14).ToString() + "\"复选框"; }
-            else if (c.Name == "checkBox4") { if (!checkBox4.Checked) return "选中\"" + c.Text.Substring(0, 11).ToString() + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 11).ToString() + "\"复选框"; }
+            else if (c.Name == "checkBox1") { if (!checkBox1.Checked) return "选中\"" + c.Text.Substring(0, 9) + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 9) + "\"复选框"; }
+            else if (c.Name == "checkBox2") { if (!checkBox2.Checked) return "选中\"" + c.Text.Substring(0, 18) + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 18) + "\"复选框"; }
+            else if (c.Name == "checkBox3") { if (!checkBox3.Checked) return "选中\"" + c.Text.Substring(0, 14) + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 14) + "\"复选框"; }
+            else if (c.Name == "checkBox4") { if (!checkBox4.Checked) return "选中\"" + c.Text.Substring(0, 11) + "\"复选框"; else return "取消选中\"" + c.Text.Substring(0, 11) + "\"复选框"; }
             else return null;
         }
         /// <summary>
@@ -413,10 +413,10 @@ namespace DIAG
         public string writeout()
         {
             string text = "";
-            text = text + "        <ck_2>" + conv(checkBox2.Checked).ToString() + "</ck_2>\n";
-            text = text + "        <ck_3>" + conv(checkBox3.Checked).ToString() + "</ck_3>\n";
-            text = text + "        <ck_4>" + conv(checkBox4.Checked).ToString() + "</ck_4>\n";
-            text = text + "        <ck_1>" + conv(checkBox1.Checked).ToString() + "</ck_1>\n";
+            text = text + "        <ck_2>" + conv(checkBox2.Checked) + "</ck_2>\n";
+            text = text + "        <ck_3>" + conv(checkBox3.Checked) + "</ck_3>\n";
+            text = text + "        <ck_4>" + conv(checkBox4.Checked) + "</ck_4>\n";
+            text = text + "        <ck_1>" + conv(checkBox1.Checked) + "</ck_1>\n";
             return text;
         }
 

@@ -352,13 +352,13 @@ namespace ExcelDiag
                 // Substring(0, 2) keeps the first two characters of the checkbox text and drops
                 // the "(&S)"-style mnemonic suffix. It throws if the text is shorter than two
                 // characters.
-                if (!checkBox1.Checked) return "选中“" + c.Text.Substring(0, 2).ToString() + "”复选框";
-                else return "取消选中“" + c.Text.Substring(0, 2).ToString() + "”复选框";
+                if (!checkBox1.Checked) return "选中“" + c.Text.Substring(0, 2) + "”复选框";
+                else return "取消选中“" + c.Text.Substring(0, 2) + "”复选框";
             }
             else if (c.Name == "checkBox2")
             {
-                if (!checkBox2.Checked) return "选中“" + c.Text.Substring(0, 2).ToString() + "”复选框";
-                else return "取消选中“" + c.Text.Substring(0, 2).ToString() + "”复选框";
+                if (!checkBox2.Checked) return "选中“" + c.Text.Substring(0, 2) + "”复选框";
+                else return "取消选中“" + c.Text.Substring(0, 2) + "”复选框";
             }
             else if (c.Name == "textBox1")
             {
@@ -375,8 +375,8 @@ namespace ExcelDiag
         public string writeout()
         {
             string xmlstr = "";
-            xmlstr += "        <ck1>" + conv(checkBox1.Checked).ToString() + "</ck1>\n";
-            xmlstr += "        <ck2>" + conv(checkBox2.Checked).ToString() + "</ck2>\n";
+            xmlstr += "        <ck1>" + conv(checkBox1.Checked) + "</ck1>\n";
+            xmlstr += "        <ck2>" + conv(checkBox2.Checked) + "</ck2>\n";
             xmlstr += "        <text1>" + textBox1.Text + "</text1>\n";
             return xmlstr;
         }
