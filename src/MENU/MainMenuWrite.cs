@@ -103,7 +103,6 @@ internal class MainMenuWrite: STDMENU
 	/// </summary>
 	protected override void init1()
 	{
-		ComponentResourceManager resources = new ComponentResourceManager(typeof(MainMenuWrite));
 		// Every field is created before the first AddRange, so the arrays below refer to
 		// constructed items rather than null fields.
 		this.文件FToolStripMenuItem = new ToolStripMenuItem();

@@ -109,7 +109,6 @@ namespace MENU
         protected override void init1()
         {
 
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainMenuWrite1));
             // Every item is created before any AddRange list is built, so the lists and property
             // blocks below refer to existing instances rather than unassigned fields.
             this.文件FToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

@@ -45,7 +45,6 @@ namespace MENU
         protected override void init1()
         {
 
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RightForm5));
             // Every item is created before AddRange. The strip holds these same objects, so the
             // Tag, Text and Click set further down still take effect after they are added.
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();

@@ -37,8 +37,6 @@ namespace MENU
         /// </summary>
         protected override void init1()
         {
-            // This resource manager is created but not read anywhere in the code that follows.
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mainmenu_RWL1));
             this.文件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.新建任务运行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();

@@ -82,7 +82,6 @@ namespace MENU
 		}
 		protected override void init1()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mainmenu_xpjqb));
 			// Every item and separator is created before the first Items or DropDownItems AddRange
 			// call, so the arrays handed over hold no null entries. Separators 5 to 7 are built
 			// near the end of this block even though they belong to the view menu. They only need

@@ -65,7 +65,6 @@ namespace MENU
         /// </summary>
         protected override void init1()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(mainmenu_xpjqb2));
             // Keep these constructions ahead of the ToolStripItem[] arrays. An array initializer
             // copies each field's value at that moment, so a field assigned later would leave a
             // null in the array handed to AddRange.

@@ -68,7 +68,6 @@ namespace MENU
             // Items that set no font of their own take this 8.4-point 宋体 from the strip, so it
             // sizes every caption here.
             this.Font = new Font("宋体", 8.4f);
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(mainmenu_xpjqb22));
 
             this.文件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.打开ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

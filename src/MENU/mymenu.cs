@@ -69,7 +69,6 @@ namespace MENU
         /// </summary>
         protected override void init1()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(mainmenu_kzt1));
 
             this.文件FToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.新建ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -354,7 +353,6 @@ namespace MENU
         /// </summary>
         protected override void init1()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(mainmenu_dyj));
 
             this.打印机PToolStripMenuItem = new ToolStripMenuItem();
             this.连接OToolStripMenuItem = new ToolStripMenuItem();

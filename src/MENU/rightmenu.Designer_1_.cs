@@ -20,7 +20,6 @@ namespace MENU
 		/// </summary>
 		protected override void init1()
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(rightmenu_itt2yj));
 			this.剪切TToolStripMenuItem = new ToolStripMenuItem();
 			this.toolStripSeparator1 = new ToolStripSeparator();
 			this.cToolStripMenuItem = new ToolStripMenuItem();

@@ -46,7 +46,6 @@ namespace MENU
         /// </summary>
         protected override void init1()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rightmenu_1420));
             // Every item is created before AddRange reads the fields. An item created later would
             // still be null in that array.
             this.打开ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

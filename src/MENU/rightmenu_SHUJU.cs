@@ -29,7 +29,6 @@ namespace MENU
         protected override void init1()
         {
       
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rightmenu_SHUJU));
             this.设置单元格格式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.数据透视图ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.数据透视表向导ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

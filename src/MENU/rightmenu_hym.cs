@@ -29,7 +29,6 @@ using System;
 
 					protected override  void init1()
 					{
-						ComponentResourceManager resources = new ComponentResourceManager(typeof(rightmenu_hym));
 						this.这是什么wToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 						// 
 						// contextMenuStrip1

@@ -38,7 +38,6 @@ using System;
 					/// </summary>
 					protected override  void init1()
 					{
-						ComponentResourceManager resources = new ComponentResourceManager(typeof(rightmenu_itt1yj));
 						this.剪切TToolStripMenuItem = new ToolStripMenuItem();
 						this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 						this.cToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

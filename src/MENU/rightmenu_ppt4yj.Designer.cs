@@ -12,7 +12,6 @@ namespace MENU
 
 		protected override void init1()
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(rightmenu_ppt4yj));
 			this.剪切TToolStripMenuItem = new ToolStripMenuItem();
 			this.复制CToolStripMenuItem = new ToolStripMenuItem();
 			this.粘贴ToolStripMenuItem = new ToolStripMenuItem();
