@@ -113,12 +113,12 @@ namespace ObroZa
 				return null;
 			}
 			// 静态方法：创建对话框
-			public static Control creatediag(Control father, int diagno, Control grandfather, int xml)		
+			public static Control creatediag(Control father, int diagno, Control host, int xml)		
 			{
 				// Removes the previous dialog first, so only one is ever on screen.
-				Clear(grandfather);
+				Clear(host);
 				// This must come before getDiag, which passes this field to each constructor.
-				DialogControl.father = grandfather;	
+				DialogControl.father = host;	
 				diag = getDiag(diagno);
 				if(diag != null)
 				{
@@ -138,14 +138,14 @@ namespace ObroZa
 							// 150.
 							diag.Location = new Point((800-diag.Width)/2, y);
                             diag.Visible = true;
-                            grandfather.Controls.Add(diag);
+                            host.Controls.Add(diag);
 						}
 				}
 				// Returns the new dialog, or null for an unknown number.
 				return diag;
 			}
 			// 静态方法：清除对话框
-            public static void Clear(Control father)
+            public static void Clear(Control host)
 			{
 				if(diag != null)
 				{
@@ -153,7 +153,7 @@ namespace ObroZa
 					diag.Enabled = false;
 					// The parent passed in must be the one the dialog was added to, or the removal
 					// has no effect.
-					father.Controls.Remove(diag);
+					host.Controls.Remove(diag);
 					diag.Dispose();
 					diag = null;
 				}				

@@ -5,6 +5,6 @@ namespace ObroZa
     /// </summary>
     interface IInitProcess
     {
-        void init(int tarnum);
+        void init(int gotocase);
     }
 }

@@ -11,12 +11,12 @@ namespace ObroZa
     {
         DIAG.PanelInput InputBox = null;
         Control father = null;
-        TestCaseNS.Target t = null;
-        public InputControl(Control father, TestCaseNS.Target t, Rectangle r)
+        TestCaseNS.Target target = null;
+        public InputControl(Control father, TestCaseNS.Target target, Rectangle r)
         {
-            this.t = t;
+            this.target = target;
             this.father = father;
-            InputBox = new DIAG.PanelInput(r, this,t.inputautocheck, t.inittext, t.text, t.fontname, t.fontsize);
+            InputBox = new DIAG.PanelInput(r, this,target.inputautocheck, target.inittext, target.text, target.fontname, target.fontsize);
             father.Controls.Add(InputBox);
         }
 
@@ -25,9 +25,9 @@ namespace ObroZa
         /// </summary>
         public static void gotFocus()
         {
-            if (ics.Count > 0)
-                if (ics[0].InputBox != null)
-                    ics[0].InputBox.gotFocus();
+            if (boxes.Count > 0)
+                if (boxes[0].InputBox != null)
+                    boxes[0].InputBox.gotFocus();
         }
         
         public void clear() 
@@ -48,26 +48,26 @@ namespace ObroZa
         public void inputProcess(String s)
         {
             // Only an exact, case-sensitive match advances to gotocase.
-            if (s == t.text)
+            if (s == target.text)
             {
                 if (InputBox != null)
                     if (InputBox.Visible)
                     {
                         // Clearing first nulls InputBox, so a repeated match cannot advance twice.
                         clear();
-                        ((IInitProcess)father).init(t.gotocase);
+                        ((IInitProcess)father).init(target.gotocase);
                     }
             }
         }
-        static List<InputControl> ics = new List<InputControl>();
+        static List<InputControl> boxes = new List<InputControl>();
         public static void InputStart(object sender, UserControl1.CaseEventArgs e)
         {
             // Every earlier box is removed first, so a null e just clears the screen.
-            foreach (InputControl d in ics)
+            foreach (InputControl d in boxes)
             {
                 d.clear();
             }
-            ics.Clear();
+            boxes.Clear();
             if (e == null) return;
 
             foreach (Target t in e.currentCase.target)
@@ -82,7 +82,7 @@ namespace ObroZa
                     // sender becomes father, so it must also implement IInitProcess for
                     // inputProcess.
                     InputControl ic = new InputControl((Control)sender, t, r);
-                    ics.Add(ic);
+                    boxes.Add(ic);
                 }
             }
         }

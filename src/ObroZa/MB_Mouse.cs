@@ -16,9 +16,9 @@ namespace ObroZa
         /// <summary>
         /// 1-based number of the forcus rectangle under the mouse, 0 outside all of them.
         /// </summary>
-        protected int flag;
-        protected bool dragflag;
-        protected int mousexx, mouseyy;
+        protected int hovered;
+        protected bool dragging;
+        protected int grabX, grabY;
         private List<Case> cases;
         private int current;
         private QuesListFather quesfather;
@@ -44,11 +44,11 @@ namespace ObroZa
         }
 
         /// <summary>
-        /// Goes to the case whose sno is tarnum; a number past the cases answers the question.
+        /// Goes to the case whose sno is gotocase; a number past the cases answers the question.
         /// </summary>
-        public void init(int tarnum)
+        public void init(int gotocase)
         {
-            int i = cases.FindIndex(c => c.sno == tarnum);
+            int i = cases.FindIndex(c => c.sno == gotocase);
             if (i < 0) quesfather.setCurrentQuestionAnswerCorrect();
             else show(i);
         }
@@ -58,8 +58,8 @@ namespace ObroZa
             current = i;
             currcase = cases[i];
             // -1 is no rectangle number, so the first mouse move loads the context menu.
-            flag = -1;
-            dragflag = false;
+            hovered = -1;
+            dragging = false;
             BackgroundImage = string.IsNullOrEmpty(currcase.image) ? null : Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Application.StartupPath + "\\" + currcase.image)));
             caseStart();
         }
@@ -72,7 +72,7 @@ namespace ObroZa
         }
 
         /// <summary>
-        /// Runs when the mouse enters another rectangle (flag changes).
+        /// Runs when the mouse enters another rectangle (hovered changes).
         /// </summary>
         protected virtual void rightMenuLoad()
         {
@@ -97,9 +97,9 @@ namespace ObroZa
             base.OnMouseMove(e);
             if (currcase.forcus == null) return;
             int f = hit(e.Location);
-            if (f != flag)
+            if (f != hovered)
             {
-                flag = f;
+                hovered = f;
                 rightMenuLoad();
             }
         }

@@ -79,7 +79,7 @@ namespace ObroZa
         /// Re-entrancy guard: changing Left/Top and calling Refresh can raise MouseMove again while
         /// the handler is still running.
         /// </summary>
-        private bool sflag = false;
+        private bool moving = false;
 
         public MB_movepic()
         {
@@ -91,43 +91,43 @@ namespace ObroZa
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
-            mousexx = e.X; mouseyy = e.Y;
-            dragflag = true;
+            grabX = e.X; grabY = e.Y;
+            dragging = true;
         }
 
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
         {
-            dragflag = false;
+            dragging = false;
         }
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
-            if (sflag) return;
-            // KO is 1-based, so p indexes forcus directly and assumes KO >= 1.
-            int p = currcase.KO - 1;
+            if (moving) return;
+            // KO is 1-based, so ko indexes forcus directly and assumes KO >= 1.
+            int ko = currcase.KO - 1;
             // The product is negative when the motion points away from the target centre on this
             // axis. Example: picture centre 20 px right of the target and the mouse moving 1 px
             // right gives 20 * -1 = -20 < -4, so the move is ignored. Small drifts are still
             // allowed.
-            if ((pictureBox1.Left + pictureBox1.Width / 2 - (currcase.forcus[p].x1 + currcase.forcus[p].x2) / 2) * (mousexx - e.X) < -4) return;
-            if ((pictureBox1.Top + pictureBox1.Height / 2 - (currcase.forcus[p].y1 + currcase.forcus[p].y2) / 2) * (mouseyy - e.Y) < -4) return;
-            sflag = true;
-            if (dragflag)
+            if ((pictureBox1.Left + pictureBox1.Width / 2 - (currcase.forcus[ko].x1 + currcase.forcus[ko].x2) / 2) * (grabX - e.X) < -4) return;
+            if ((pictureBox1.Top + pictureBox1.Height / 2 - (currcase.forcus[ko].y1 + currcase.forcus[ko].y2) / 2) * (grabY - e.Y) < -4) return;
+            moving = true;
+            if (dragging)
             {
-                pictureBox1.Left += e.X - mousexx;
-                pictureBox1.Top += e.Y - mouseyy;
+                pictureBox1.Left += e.X - grabX;
+                pictureBox1.Top += e.Y - grabY;
                 this.Refresh();
             }
-            sflag = false;
+            moving = false;
         }
 
         private void pictureBox1_Move(object sender, EventArgs e)
         {
             if (currcase.button != "move") return;
-            int p = currcase.KO - 1;
+            int ko = currcase.KO - 1;
             // Containment uses the picture's full bounds, so the picture must be no larger than
             // the focus rectangle to ever pass.
-            if (pictureBox1.Left >= currcase.forcus[p].x1 && pictureBox1.Left + pictureBox1.Width <= currcase.forcus[p].x2 && pictureBox1.Top >= currcase.forcus[p].y1 && pictureBox1.Top + pictureBox1.Height <= currcase.forcus[p].y2) init();
+            if (pictureBox1.Left >= currcase.forcus[ko].x1 && pictureBox1.Left + pictureBox1.Width <= currcase.forcus[ko].x2 && pictureBox1.Top >= currcase.forcus[ko].y1 && pictureBox1.Top + pictureBox1.Height <= currcase.forcus[ko].y2) init();
         }
     }
 }

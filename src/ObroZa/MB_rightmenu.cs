@@ -19,7 +19,7 @@ namespace ObroZa
             /// Maps a menu number from the case to a menu instance. Several numbers share a menu
             /// class. Unlisted numbers return null, meaning the case has no context menu.
             /// </summary>
-            private static ContextMenuStrip createRightMenu2(int menuno, System.ComponentModel.IContainer components)
+            private static ContextMenuStrip newRightMenu(int menuno, System.ComponentModel.IContainer components)
             {
                 switch (menuno)
                 {
@@ -156,12 +156,12 @@ namespace ObroZa
             }
             public static ContextMenuStrip createRightMenu(int menuno, Control father, System.ComponentModel.IContainer components)
             {
-                ContextMenuStrip rightmenu=createRightMenu2(menuno, components);
+                ContextMenuStrip rightmenu=newRightMenu(menuno, components);
                 if (rightmenu != null)
                 {
                     ((IRightMenu)rightmenu).setfather(father);
-                    // The menu starts disabled and hidden. rightMenuLoad enables it only for
-                    // allowed flags.
+                    // The menu starts disabled and hidden. rightMenuLoad enables it only over
+                    // allowed rectangles.
                     rightmenu.Enabled = false;
                     rightmenu.Visible = false;
                 }
@@ -221,12 +221,12 @@ namespace ObroZa
         protected override void rightMenuLoad()
         {
             // No menu is attached while dragging. The menu is cleared on every load, so it appears
-            // only when the current flag is in rightmenuKO.
-            if (!dragflag)
+            // only when the hovered rectangle is in rightmenuKO.
+            if (!dragging)
             {
                 this.ContextMenuStrip = null;
                 if (currcase.rightmenuKO.Count > 0)
-                    if (currcase.rightmenuKO.Contains(flag))
+                    if (currcase.rightmenuKO.Contains(hovered))
                     {
                         if (rightmenu != null)
                         {

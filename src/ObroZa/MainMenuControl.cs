@@ -91,7 +91,7 @@ namespace ObroZa
             /// createmainmenu then adds no control. Several numbers return the same menu type: 0
             /// and 46, 2 and 45, 47 and 48, 28 and 50.
             /// </summary>
-            private static MenuStrip createmainmenu2(int menuno)
+            private static MenuStrip newMainMenu(int menuno)
             {
                 switch (menuno)
                 {
@@ -184,16 +184,16 @@ namespace ObroZa
             }
 
             /// <summary>
-            /// Every type returned by createmainmenu2 must implement MENU.IMainMenu, or the cast
+            /// Every type returned by newMainMenu must implement MENU.IMainMenu, or the cast
             /// below throws InvalidCastException.
             /// </summary>
-            public static MenuStrip createmainmenu(Object father, int menuno, Control grandfather, int x, int y)
+            public static MenuStrip createmainmenu(Object father, int menuno, Control host, int x, int y)
             {
-                MenuStrip mmenu = createmainmenu2(menuno);
+                MenuStrip mmenu = newMainMenu(menuno);
                 if (mmenu != null)
                 {
                     ((MENU.IMainMenu)mmenu).setfather(father);
-                    grandfather.Controls.Add(mmenu);
+                    host.Controls.Add(mmenu);
                     mmenu.Enabled = true;
                     // Converts case coordinates from a 1024x768 layout to 800x600 with integer
                     // division, for example (512, 384) becomes (400, 300) and (1023, 767) becomes

@@ -12,7 +12,7 @@ namespace ObroZa
         /// Only one panel is shown at a time; this static field holds it so the next case can
         /// remove it.
         /// </summary>
-        private static UserControl panev;
+        private static UserControl panel;
         /// <summary>
         /// True only while the panel's init runs, so panel code can tell setup apart from user
         /// actions.
@@ -24,51 +24,51 @@ namespace ObroZa
         }
         public static string getHelp()
         {
-            return ((IPanelDiag)panev).getHelp();
+            return ((IPanelDiag)panel).getHelp();
         }
         public static void paneStart(object sender, UserControl1.CaseEventArgs e)
         {
             // The old panel is hidden and disabled before it is removed, so no input reaches it
             // while it is being replaced.
-            if (panev != null)
+            if (panel != null)
             {
-                panev.Visible = false;
-                panev.Enabled = false;
-                ((Control)sender).Controls.Remove(panev);
-                panev.Dispose();
+                panel.Visible = false;
+                panel.Enabled = false;
+                ((Control)sender).Controls.Remove(panel);
+                panel.Dispose();
             }
             // A null case clears the current panel without showing a new one.
             if (e == null) return;
 
-            // Case numbers with no match leave panev null, and then nothing is added.
-            panev = null;
+            // Case numbers with no match leave panel null, and then nothing is added.
+            panel = null;
             int paneNo = e.currentCase.panesno;
-            if (paneNo == 10603) panev = new UserControl_SouS();
-            if (paneNo == 10604) panev = new DiagHTZT();
-            if (paneNo == 10605) panev = new panelk();
-            if (paneNo == 10606) panev = new KSCD();
-            if (paneNo == 10608) panev = new KSCD1();
-            if (paneNo == 10609) panev = new KSCD2();
-            if (paneNo == 10610) panev = new KSCD3();
-            if (paneNo == 10611) panev = new KSCD4();
-            if (paneNo == 10612) panev = new Office2003();
-            IPanelDiag panem = panev as IPanelDiag;
-            if (panem != null)
+            if (paneNo == 10603) panel = new UserControl_SouS();
+            if (paneNo == 10604) panel = new DiagHTZT();
+            if (paneNo == 10605) panel = new panelk();
+            if (paneNo == 10606) panel = new KSCD();
+            if (paneNo == 10608) panel = new KSCD1();
+            if (paneNo == 10609) panel = new KSCD2();
+            if (paneNo == 10610) panel = new KSCD3();
+            if (paneNo == 10611) panel = new KSCD4();
+            if (paneNo == 10612) panel = new Office2003();
+            IPanelDiag panelDiag = panel as IPanelDiag;
+            if (panelDiag != null)
             {
                 // The panel is kept hidden while it is added and set up, so the learner never sees
                 // it half placed.
-                panem.setfather(sender); panev.Visible = false;
-                ((Control)sender).Controls.Add(panev);
+                panelDiag.setfather(sender); panel.Visible = false;
+                ((Control)sender).Controls.Add(panel);
                 initstate = true;
-                panem.init(e.currentCase.panexml);
+                panelDiag.init(e.currentCase.panexml);
                 initstate = false;
                 // paneKO is 1-based: a value of 1 reads forcus[0].
-                TestCaseNS.Forcus tem = e.currentCase.forcus[e.currentCase.paneKO - 1];
-                panem.setpos(tem.x1, tem.y1);
+                TestCaseNS.Forcus rect = e.currentCase.forcus[e.currentCase.paneKO - 1];
+                panelDiag.setpos(rect.x1, rect.y1);
                 // The corner pair gives the size, e.g. (10,20)-(110,70) gives 100 by 50.
-                panem.setsize(tem.x2 - tem.x1, tem.y2 - tem.y1);
-                panev.Visible = true;
-                panev.Enabled = true;
+                panelDiag.setsize(rect.x2 - rect.x1, rect.y2 - rect.y1);
+                panel.Visible = true;
+                panel.Enabled = true;
             }
 
         }
