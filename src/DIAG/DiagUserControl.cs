@@ -54,9 +54,9 @@ namespace DIAG
         /// <summary>
         /// A label as help quotes it: "字体(&amp;N)" gives "[字体]".
         /// </summary>
-        protected string fm(string s)
+        protected string bracketLabel(string s)
         {
-            return MenuMethod.fm(s);
+            return MenuMethod.bracketLabel(s);
         }
 
         /// <summary>
@@ -155,11 +155,11 @@ namespace DIAG
             if (p != null && !isCurrentTabPage(p))
             {
                 drawTabPage(p);
-                return "点击" + fm(p.Text) + "选项卡";
+                return "点击" + bracketLabel(p.Text) + "选项卡";
             }
             drawframe3(c);
-            if (c is CheckBox) return (s == "1" ? "选中" : "取消选中") + fm(c.Text) + "复选框";
-            if (c is RadioButton) return "选择" + fm(c.Text) + "单选框";
+            if (c is CheckBox) return (s == "1" ? "选中" : "取消选中") + bracketLabel(c.Text) + "复选框";
+            if (c is RadioButton) return "选择" + bracketLabel(c.Text) + "单选框";
             if (c is NumericUpDown) return "请设置数字变化框为〔" + decimal.Parse(s).ToString() + "〕。";
             if (c is ComboBox) return "请从指定下拉框中选择〔" + s + "〕。";
             if (c is ListBox) return "请选择 " + s + "。";

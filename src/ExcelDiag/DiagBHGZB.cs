@@ -330,7 +330,7 @@ namespace ExcelDiag
                         drawTabPage(tp);
                         // The learner has to switch tabs before the control can be highlighted, so
                         // only the tab is hinted this time.
-                        return "点击" + fm(tp.Text) + "选项卡";
+                        return "点击" + bracketLabel(tp.Text) + "选项卡";
                     }
                 }
                 else

@@ -10,19 +10,19 @@ namespace MENU
             // Exact type match, so a subclass of ToolStripMenuItem is ignored here.
             if (sender.GetType() == typeof(System.Windows.Forms.ToolStripMenuItem))
             {
-                object o = ((System.Windows.Forms.ToolStripMenuItem)sender).Tag;
-                if (o!=null && father!=null)
+                object tag = ((System.Windows.Forms.ToolStripMenuItem)sender).Tag;
+                if (tag!=null && father!=null)
                 {
                     // The type string picks which interface father is cast to, and any other value
                     // does nothing. The Tag must parse as an int or int.Parse throws.
                     if (type == "mainmenu")
-                        ((IMenuProcess)father).menuitempressed(int.Parse(o.ToString()));
+                        ((IMenuProcess)father).menuitempressed(int.Parse(tag.ToString()));
                     else if(type=="rightmenu")
-                        ((IRightMenuProcess)father).rightmenuitempressed(int.Parse(o.ToString()));
+                        ((IRightMenuProcess)father).rightmenuitempressed(int.Parse(tag.ToString()));
                 }
             }
         }
-        private static  string fm1(string s)
+        private static  string cutAtSpace(string s)
         {
             s = s.Trim();
             int k = s.IndexOf(' ');
@@ -33,41 +33,41 @@ namespace MENU
             else
                 return s;
         }
-        private static string fm2(string s)
+        private static string cutAtParen(string s)
         {
             int k = s.IndexOf('(');
-            // "Save(S)" gives "Save"; this runs after fm1, so "Save (S)" was already cut at the
-            // space.
+            // "Save(S)" gives "Save"; this runs after cutAtSpace, so "Save (S)" was already cut at
+            // the space.
             if (k > 1)
                 return s.Substring(0, k);
             else
                 return s;
         }
-        public static string fm(string s)
+        public static string bracketLabel(string s)
         {
-            s = fm1(s);
-            s = fm2(s);
+            s = cutAtSpace(s);
+            s = cutAtParen(s);
 
             return "["+s+"]";
         }
         public static string deepFind(System.Windows.Forms.ToolStripMenuItem node,int num)
         {
-            object o = node.Tag;
-            if (o!=null)
+            object tag = node.Tag;
+            if (tag!=null)
             {
                  // Every visited item with a Tag must hold an int, or this throws.
-                 if (int.Parse(o.ToString())==num)
-                     return fm(node.Text);
+                 if (int.Parse(tag.ToString())==num)
+                     return bracketLabel(node.Text);
             }
             // Depth-first; the first match wins, and each ancestor prefixes its own label, as
             // "[Edit]下的[Copy]".
-            foreach(object o1 in node.DropDownItems)
+            foreach(object item in node.DropDownItems)
             {
-                if (o1.GetType() == typeof(System.Windows.Forms.ToolStripMenuItem))
+                if (item.GetType() == typeof(System.Windows.Forms.ToolStripMenuItem))
                 {
-                    string s = deepFind((System.Windows.Forms.ToolStripMenuItem)o1,num);
+                    string s = deepFind((System.Windows.Forms.ToolStripMenuItem)item,num);
                     if (s != "")
-                        return fm(node.Text) + "下的" + s;
+                        return bracketLabel(node.Text) + "下的" + s;
                 }
             }
             // An empty string means not found anywhere under this node.
