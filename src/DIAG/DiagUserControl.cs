@@ -17,7 +17,7 @@ namespace DIAG
         /// <summary>
         /// Marks control c with a red frame drawn on its parent.
         /// </summary>
-        protected void drawframe3(Control c)
+        protected void markControl(Control c)
         {
             Rectangle r = c.Bounds;
             r.Inflate(2, 2);
@@ -71,9 +71,9 @@ namespace DIAG
         /// OK reports whether the settings match the file's result part, Cancel reports false;
         /// both then hide the dialog.
         /// </summary>
-        protected void setowner(Control f, Button ok, Button cancel)
+        protected void setowner(Control host, Button ok, Button cancel)
         {
-            owner = (Diagprocess)f;
+            owner = (Diagprocess)host;
             okbutton = ok;
             ok.Click += delegate { owner.dialogProcess(result(xmlno)); Visible = false; };
             cancel.Click += delegate { owner.dialogProcess(false); Visible = false; };
@@ -148,7 +148,7 @@ namespace DIAG
             Control c = finddiff(xmlno, out s);
             if (c == null)
             {
-                drawframe3(okbutton);
+                markControl(okbutton);
                 return "点击“确定”按钮";
             }
             TabPage p = getFatherTabPage(c);
@@ -157,7 +157,7 @@ namespace DIAG
                 drawTabPage(p);
                 return "点击" + bracketLabel(p.Text) + "选项卡";
             }
-            drawframe3(c);
+            markControl(c);
             if (c is CheckBox) return (s == "1" ? "选中" : "取消选中") + bracketLabel(c.Text) + "复选框";
             if (c is RadioButton) return "选择" + bracketLabel(c.Text) + "单选框";
             if (c is NumericUpDown) return "请设置数字变化框为〔" + decimal.Parse(s).ToString() + "〕。";

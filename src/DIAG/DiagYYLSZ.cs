@@ -19,9 +19,9 @@ namespace DIAG
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
 
-        public int qx = 0;
+        public int closedBy = 0;
         readonly Diagprocess father;
-        private int pno = 0;
+        private int xmlno = 0;
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -159,12 +159,12 @@ namespace DIAG
         /// </summary>
         public void init(int sno)
         {
-            pno = sno;
-            readXml(pno);
+            xmlno = sno;
+            readXml(xmlno);
         }
 
 
-        private string getHelpText2(Control c, string s)
+        private string getHelpTextByType(Control c, string s)
         {
             // The NumericUpDown hint parses s as a decimal, so for that control type s must be
             // numeric or FormatException is thrown.
@@ -179,7 +179,7 @@ namespace DIAG
             else return "???";
         }
 
-        private string getHelpText1(Control c, string s)
+        private string getHelpTextByName(Control c, string s)
         {
             if (c.Name == "button1") return "点击“确定”按钮";
             else if (c.Name == "button4") return "点击“取消”按钮";
@@ -195,9 +195,9 @@ namespace DIAG
         /// </summary>
         private string getHelpText(Control c, string s)
         {
-            string tmp = getHelpText1(c, s);
+            string tmp = getHelpTextByName(c, s);
             if (tmp != null) return tmp;
-            else return getHelpText2(c, s);
+            else return getHelpTextByType(c, s);
         }
 
         public string getHelp()
@@ -209,7 +209,7 @@ namespace DIAG
             // and button1 is highlighted.
             if (t)
             {
-                drawframe3(button1);
+                markControl(button1);
                 return getHelpText(button1, faileds);
             }
             else
@@ -221,7 +221,7 @@ namespace DIAG
                     // highlighted first and the learner is asked to switch to it.
                     if (isCurrentTabPage(p))
                     {
-                        drawframe3(failc);
+                        markControl(failc);
                         return getHelpText(failc, faileds);
                     }
                     else
@@ -232,7 +232,7 @@ namespace DIAG
                 }
                 else
                 {
-                    drawframe3(failc);
+                    markControl(failc);
                     return getHelpText(failc, faileds);
                 }
             }
@@ -247,8 +247,8 @@ namespace DIAG
             // disk on every call so it reflects the file's current contents. It returns the first
             // mismatching checkbox in the order its ck_ element appears under "result", so the
             // hint walks the learner through one box at a time.
-            string curDir = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\diag_" + pno.ToString() + ".xml";
-            xml.Load(curDir);
+            string path = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\diag_" + xmlno.ToString() + ".xml";
+            xml.Load(path);
             XmlNode xmlNode;
             xmlNode = xml.SelectSingleNode("dialogue");
 
@@ -317,8 +317,8 @@ namespace DIAG
         {
             XmlDocument xml = new XmlDocument();
             xml.XmlResolver = null;
-            string curDir = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\Diag_" + fno.ToString() + ".xml";
-            xml.Load(curDir);
+            string path = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\Diag_" + fno.ToString() + ".xml";
+            xml.Load(path);
             XmlNode xmlNode;
             xmlNode = xml.SelectSingleNode("dialogue");
             // Only ck_ elements that are present and hold 0 or 1 change a box. Any other number
@@ -366,8 +366,8 @@ namespace DIAG
         {
             XmlDocument xml = new XmlDocument();
             xml.XmlResolver = null;
-            string curDir = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\Diag_" + fno.ToString() + ".xml";
-            xml.Load(curDir);
+            string path = System.Windows.Forms.Application.StartupPath + "\\dialogue" + "\\Diag_" + fno.ToString() + ".xml";
+            xml.Load(path);
             XmlNode xmlNode;
             xmlNode = xml.SelectSingleNode("dialogue");
             foreach (XmlNode xn in xmlNode.ChildNodes)
@@ -413,41 +413,42 @@ namespace DIAG
         public string writeout()
         {
             string text = "";
-            text = text + "        <ck_2>" + conv(checkBox2.Checked) + "</ck_2>\n";
-            text = text + "        <ck_3>" + conv(checkBox3.Checked) + "</ck_3>\n";
-            text = text + "        <ck_4>" + conv(checkBox4.Checked) + "</ck_4>\n";
-            text = text + "        <ck_1>" + conv(checkBox1.Checked) + "</ck_1>\n";
+            text = text + "        <ck_2>" + bit(checkBox2.Checked) + "</ck_2>\n";
+            text = text + "        <ck_3>" + bit(checkBox3.Checked) + "</ck_3>\n";
+            text = text + "        <ck_4>" + bit(checkBox4.Checked) + "</ck_4>\n";
+            text = text + "        <ck_1>" + bit(checkBox1.Checked) + "</ck_1>\n";
             return text;
         }
 
-        private string conv(bool bbb)
+        private string bit(bool on)
         {
-            if (bbb) return "1";
+            if (on) return "1";
             else return "0";
         }
 
         /// <summary>
         /// OK reports whether the choices match the file's result part, then hides the panel.
-        /// qx = 0 records that it was closed by OK.
+        /// closedBy = 0 records that it was closed by OK.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            father.dialogProcess(result(pno));
+            father.dialogProcess(result(xmlno));
             this.Visible = false;
-            qx = 0;
+            closedBy = 0;
         }
 
         /// <summary>
         /// Cancel reports false, hides the panel and restores the starting state from the task
-        /// file, discarding the learner's changes. qx = 1 records that it was closed by Cancel.
+        /// file, discarding the learner's changes. closedBy = 1 records that it was closed by
+        /// Cancel.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
             father.dialogProcess(false);
             this.Visible = false;
-            qx = 1;
+            closedBy = 1;
             initvalue();
-            readXml(pno);
+            readXml(xmlno);
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)

@@ -12,7 +12,7 @@ namespace DIAG
     public class PanelMenu : UserControl, IPanelDiag, IDiag, IXMLWrite
     {
         private IPaneProcess father;
-        private int pno = 0;
+        private int rightEntry = 0;
         /// <summary>
         /// Entries are laid out row by row in this many columns.
         /// </summary>
@@ -50,7 +50,7 @@ namespace DIAG
         /// </summary>
         public void init(int sno)
         {
-            pno = sno;
+            rightEntry = sno;
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace DIAG
         /// </summary>
         public string getHelp()
         {
-            Control c = this.Controls["button" + pno];
+            Control c = this.Controls["button" + rightEntry];
             if (c == null) return null;
             return "点击“" + c.Text + "”";
         }
@@ -94,7 +94,7 @@ namespace DIAG
 
         private void entry_Click(object sender, EventArgs e)
         {
-            if (father != null) father.paneProcess((int)((Control)sender).Tag == pno);
+            if (father != null) father.paneProcess((int)((Control)sender).Tag == rightEntry);
         }
 
         private void InitializeComponent()

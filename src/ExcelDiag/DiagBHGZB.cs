@@ -135,7 +135,7 @@ namespace ExcelDiag
 
         #endregion
 
-        int pno = 0;
+        int xmlno = 0;
         int p = 0;
 
         public DiagBHGZB(Control f)
@@ -158,8 +158,8 @@ namespace ExcelDiag
         /// </summary>
         public void init(int sno)
         {
-            pno = sno;
-            readXml(pno);
+            xmlno = sno;
+            readXml(xmlno);
         }
 
         private void readXml(int fno)
@@ -167,8 +167,8 @@ namespace ExcelDiag
             XmlDocument doc = new XmlDocument();
             // The path is StartupPath\dialogue\Diag_<n>.xml. A missing file or one without a
             // dialogue root throws here or at the loop below.
-            string s = Application.StartupPath + "\\dialogue\\Diag_" + fno.ToString() + ".xml";
-            doc.Load(s);
+            string path = Application.StartupPath + "\\dialogue\\Diag_" + fno.ToString() + ".xml";
+            doc.Load(path);
             XmlNode root = doc.SelectSingleNode("dialogue");
             foreach (XmlNode node in root.ChildNodes)
             {
@@ -206,8 +206,8 @@ namespace ExcelDiag
         private bool result(int fno)
         {
             XmlDocument doc = new XmlDocument();
-            string s = Application.StartupPath + "\\dialogue\\Diag_" + fno.ToString() + ".xml";
-            doc.Load(s);
+            string path = Application.StartupPath + "\\dialogue\\Diag_" + fno.ToString() + ".xml";
+            doc.Load(path);
             XmlNode root = doc.SelectSingleNode("dialogue");
             foreach (XmlNode node in root.ChildNodes)
             {
@@ -246,8 +246,8 @@ namespace ExcelDiag
             XmlDocument doc = new XmlDocument();
             // This builds the lowercase "diag_" file name while readXml and result use "Diag_".
             // They only find the same file on a case-insensitive file system.
-            string str = Application.StartupPath + "\\dialogue\\diag_" + pno.ToString() + ".xml";
-            doc.Load(str);
+            string path = Application.StartupPath + "\\dialogue\\diag_" + xmlno.ToString() + ".xml";
+            doc.Load(path);
             XmlNode root = doc.SelectSingleNode("dialogue");
             foreach (XmlNode node in root.ChildNodes)
             {
@@ -312,7 +312,7 @@ namespace ExcelDiag
             bool b=findControl(out c, out s1);
             if (b)
             {
-                drawframe3(button1);
+                markControl(button1);
                 return getHelpText(button1, s1);
             }
             else
@@ -322,7 +322,7 @@ namespace ExcelDiag
                 {
                     if (isCurrentTabPage(tp))
                     {
-                        drawframe3(c);
+                        markControl(c);
                         return getHelpText(c, s1);
                     }
                     else
@@ -335,7 +335,7 @@ namespace ExcelDiag
                 }
                 else
                 {
-                    drawframe3(c);
+                    markControl(c);
                     return getHelpText(c, s1);
                 }
             }
@@ -375,15 +375,15 @@ namespace ExcelDiag
         public string writeout()
         {
             string xmlstr = "";
-            xmlstr += "        <ck1>" + conv(checkBox1.Checked) + "</ck1>\n";
-            xmlstr += "        <ck2>" + conv(checkBox2.Checked) + "</ck2>\n";
+            xmlstr += "        <ck1>" + bit(checkBox1.Checked) + "</ck1>\n";
+            xmlstr += "        <ck2>" + bit(checkBox2.Checked) + "</ck2>\n";
             xmlstr += "        <text1>" + textBox1.Text + "</text1>\n";
             return xmlstr;
         }
 
-        private string conv(bool bbb)
+        private string bit(bool on)
         {
-            if (bbb) return "1";
+            if (on) return "1";
             else return "0";
         }
 
@@ -391,7 +391,7 @@ namespace ExcelDiag
         {
             // OK reports the result check. Cancel and the picture box both report failure. All
             // three hide the dialog.
-            if (father != null) father.dialogProcess(result(pno));
+            if (father != null) father.dialogProcess(result(xmlno));
             this.Visible = false;
         }
 
