@@ -44,7 +44,7 @@ namespace DIAG
             father = (IPaneProcess)f;
         }
 
-        #region IPaneDiag 成员
+        #region IDiag 成员
         /// <summary>
         /// sno is the number of the right entry; it is only stored, so setup reports nothing.
         /// </summary>

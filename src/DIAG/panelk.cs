@@ -33,7 +33,7 @@ namespace DIAG
 		{
 			return null;
 		}
-		#region IPaneDiag 成员
+		#region IDiag 成员
 		public void init(int sno)
 		{
 			// Stored only; nothing here reads pno.
