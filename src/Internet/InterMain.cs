@@ -16,17 +16,17 @@ namespace Internet
         /// <returns>坐标</returns>
         public override Point getMenuPoint(int num)
         {
-            ToolStripItem t = this.getrootnumnode(num);
-            num = getnum(t);
+            ToolStripItem item = this.getrootnumnode(num);
+            num = getnum(item);
 
-            int ftb = 1;
-            int ltb = 769;
-            // Integer scaling from 1024 to 800 wide truncates: ftb becomes 0 and ltb becomes 600.
-            ftb = ftb * 800 / 1024;
-            ltb = ltb * 800 / 1024;
+            int left = 1;
+            int right = 769;
+            // Integer scaling from 1024 to 800 wide truncates: left becomes 0, right becomes 600.
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
             // The span is split into nine slots, centred: num 1 gives X 33, and num 2 gives 66 +
             // 33 = 99.
-            return new Point() { X = ftb + (num - 1) * (ltb - ftb) / 9 + (ltb - ftb) / 18, Y = 12 };
+            return new Point() { X = left + (num - 1) * (right - left) / 9 + (right - left) / 18, Y = 12 };
         }
         #endregion
         public InterMain()

@@ -250,23 +250,23 @@ namespace Internet {
             // The top-level Tag ("1" to "6") becomes the slot index. This only works if top-level
             // Tags stay equal to their left-to-right order in Items.
             num = this.getnum(nodTST);//获取顶级菜单Tag表示的数字 num表示第几个根菜单
-            // per1 and per2 start as x positions on a 1024-pixel-wide layout. They are rescaled to
+            // left and right start as x positions on a 1024-pixel-wide layout. They are rescaled to
             // 800 below.
-            int per1 = 1;//第一个菜单在屏幕上的百分比
-            int per2 = 769;//最后一个菜单在屏幕上的百分比
+            int left = 1;//第一个菜单在屏幕上的横坐标
+            int right = 769;//最后一个菜单在屏幕上的横坐标
 
             // Integer arithmetic truncates here: 1 * 800 / 1024 = 0, so the first slot starts at x
             // = 0.
-            per1 = per1 * 800 / 1024;
+            left = left * 800 / 1024;
             // 769 * 800 / 1024 = 615200 / 1024 = 600 after truncation. The usable span is
             // therefore 600 pixels.
-            per2 = per2 * 800 / 1024;
+            right = right * 800 / 1024;
             // Each slot is 600 / 9 = 66 pixels wide after truncation, and the half-slot offset is
             // 600 / 18 = 33. For menu 1 this gives x = 0 + 0 + 33 = 33. For menu 6 it gives x = 0
             // + (5 * 600) / 9 + 33 = 333 + 33 = 366. The multiplication happens before the
             // division, so rounding happens once per term. The y value 12 is a fixed point within
             // the 24-pixel strip height. Only six menus exist, so slots 7 to 9 are never used.
-            return new Point(per1 + (num - 1) * (per2 - per1) / 9 + (per2 - per1) / (9 * 2), 12);
+            return new Point(left + (num - 1) * (right - left) / 9 + (right - left) / (9 * 2), 12);
         }
 
         /// <summary>

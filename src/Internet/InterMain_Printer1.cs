@@ -101,10 +101,10 @@ namespace Internet
         public override Point getMenuPoint(int num)
         {
             // num may name any item in the tree, so it is first mapped to its top-level ancestor.
-            ToolStripItem t = getrootnumnode(num);
+            ToolStripItem item = getrootnumnode(num);
             // After this line num is read as a 1-based slot among the six top-level menus; the
             // (num - 1) term below depends on that.
-            num = getnum(t);
+            num = getnum(item);
             int st = 0;
             // The strip span is given in 1024-wide units and scaled to an 800-wide layout on the
             // next two lines.

@@ -11,14 +11,14 @@ namespace Internet
             System.Windows.Forms.ToolStripItem item = this.getrootnumnode(num);
             num = this.getnum(item);
 
-            int x = 0;
+            int left = 0;
 
-            int ww = 439;
+            int right = 439;
 
-            x = x * 800 / 1024;
-            ww = ww * 800 / 1024;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
 
-            return new System.Drawing.Point { X = x + (num - 1) * (ww - x) / 6 + (ww - x) / 12, Y = 12 };
+            return new System.Drawing.Point { X = left + (num - 1) * (right - left) / 6 + (right - left) / 12, Y = 12 };
 
         }
 

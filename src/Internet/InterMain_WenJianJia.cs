@@ -21,17 +21,17 @@ namespace Internet
             ToolStripItem menuitem;
             menuitem = getrootnumnode(num);
             num = getnum(menuitem);
-            // The bar is laid out as a strip from x = width to x = height in 1024-wide design
-            // units. With width at 0 the strip starts at the left edge, and 439 is its right end
+            // The bar is laid out as a strip from x = left to x = right in 1024-wide design
+            // units. With left at 0 the strip starts at the left edge, and 439 is its right end
             // before scaling.
-            int width = 0;
-            int height = 439; 
+            int left = 0;
+            int right = 439; 
                         
             // Both ends are rescaled from a 1024 design width to an 800 screen width. Multiplying
             // before dividing keeps integer precision: 439 * 800 / 1024 = 351200 / 1024 = 342
             // after truncation. Dividing first would give 0 * 800 = 0 instead.
-            width = (width * 800) / 1024;
-            height = (height * 800) / 1024;
+            left = (left * 800) / 1024;
+            right = (right * 800) / 1024;
 
             System.Drawing.Point point;
             // The strip is split into six equal slots, one per top-level menu, and the point falls
@@ -42,7 +42,7 @@ namespace Internet
             // middle of the 24-pixel-high bar. Adding or removing a top-level menu means changing
             // the 6 and the 12 together, or the points drift off their entries. A num outside 1..6
             // yields a point outside the strip, or to its left when num is 0 or less.
-            point = new System.Drawing.Point((width + ((num - 1) * (height - width)) / 6 + (height - width) / 12), 12);
+            point = new System.Drawing.Point((left + ((num - 1) * (right - left)) / 6 + (right - left) / 12), 12);
             return point;
         }    
         /// <summary>

@@ -116,10 +116,10 @@ namespace Internet
         {
             // Resolve the passed number to its top-level menu first, so a deep item such as 30101
             // is placed over its top menu rather than over its own entry.
-            ToolStripItem f= getrootnumnode(num);
+            ToolStripItem item= getrootnumnode(num);
             // From here on num is the 1-based slot of that top menu, 1 to 6. The formula only
             // stays inside the bar for that range.
-            num = getnum(f);
+            num = getnum(item);
              int x_Start=0;
              int x_End = 439;
             // Integer scaling from 1024 to 800 wide. The start is 0, so it stays 0.
