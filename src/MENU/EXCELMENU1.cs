@@ -331,23 +331,23 @@ namespace MENU
             // 14 and 691 are the left and right edges of the menu span as measured on a
             // 1024-pixel-wide layout. Both are converted to the 800-pixel scale below before any
             // slot arithmetic, so the edges and the slot widths stay in the same units.
-            int x = 14;
-            int y = 691;
+            int left = 14;
+            int right = 691;
             // This is integer arithmetic with the multiply done before the divide, which keeps the
             // fraction until the final truncation. 14 * 800 = 11200, and 11200 / 1024 = 10 (10.94
             // truncated). Dividing first would give 14 / 1024 = 0 and collapse the edge to zero.
-            // The same applies to y: 691 * 800 = 552800, and 552800 / 1024 = 539. Neither product
+            // Likewise for right: 691 * 800 = 552800, and 552800 / 1024 = 539. Neither product
             // comes near int overflow.
-            x = x * 800 / 1024;
-            y = y * 800 / 1024;
-            // With x = 10 and y = 539 the span is 529 pixels wide. The half-slot offset is 529 /
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
+            // With edges 10 and 539 the span is 529 pixels wide. The half-slot offset is 529 /
             // 18 = 29. The slot start (num - 1) * 529 is multiplied before dividing by 9, so the
             // rounding error does not build up from slot to slot. Worked values: slot 1 gives 10 +
             // 0 + 29 = 39, slot 2 gives 10 + 58 + 29 = 97, and slot 9 gives 10 + 4232 / 9 + 29 =
             // 10 + 470 + 29 = 509. Because each result is truncated separately, neighbouring
             // points can differ by 58 or 59 pixels. Y is always 12, so every menu is assumed to
             // sit on the same row no matter which slot is chosen.
-            return new Point() { X = x + (num - 1) * (y - x) / 9 + (y - x) / 18, Y = 12 };
+            return new Point() { X = left + (num - 1) * (right - left) / 9 + (right - left) / 18, Y = 12 };
         }
     }
 }

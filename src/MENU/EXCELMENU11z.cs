@@ -24,22 +24,22 @@ namespace MENU
 
           // 14 and 691 are the left and right edges of the menu bar, measured on a 1024-pixel-wide
           // layout. The next two lines scale them to an 800-pixel width.
-          int i = 14;
-          int j = 691;
+          int left = 14;
+          int right = 691;
           // Integer division truncates here. 14 * 800 / 1024 = 11200 / 1024 = 10. The multiply has
           // to come before the divide: 800 / 1024 alone is 0 in integer arithmetic and would
           // collapse both edges to zero.
-          i = i * 800 / 1024;
+          left = left * 800 / 1024;
           // 691 * 800 / 1024 = 552800 / 1024 = 539 after truncation. This leaves a usable width of
-          // j - i = 529.
-          j = j * 800 / 1024;
-          // (num - 1) * (j - i) is multiplied before dividing by 9, so rounding happens once per
-          // call and does not grow with num. (j - i) / 18 is half a slot, 529 / 18 = 29, which
+          // right - left = 529.
+          right = right * 800 / 1024;
+          // (num - 1) * (right - left) is formed before dividing by 9, so rounding happens once per
+          // call, not growing with num. (right - left) / 18 is half a slot, 529 / 18 = 29, which
           // moves the point from the slot's left edge to its centre. Worked values: num = 1 gives
           // 10 + 0 + 29 = 39. num = 2 gives 10 + 529 / 9 + 29 = 10 + 58 + 29 = 97. num = 9 gives
           // 10 + 4232 / 9 + 29 = 10 + 470 + 29 = 509. Y is fixed at 12, a single row height for
           // the bar, and does not depend on the menu.
-          return new Point { X =i+((num-1) * (j - i)) / 9 + (j - i) / 18, Y = 12 };
+          return new Point { X =left+((num-1) * (right - left)) / 9 + (right - left) / 18, Y = 12 };
         }
 
         /// <summary>

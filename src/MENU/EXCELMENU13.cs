@@ -319,28 +319,28 @@ namespace MENU
         {
             // The incoming num is first resolved to its top-level menu item. The item's position
             // is then read back, so the X coordinate always comes from that root menu's slot.
-            ToolStripItem tx = getrootnumnode(num);
+            ToolStripItem item = getrootnumnode(num);
             // From here num is used as a 1-based slot index. A value of 1 gives the first slot.
             // Values outside 1..9 are not clamped, so they give points to the left of the bar or
             // past its right end.
-            num = getnum(tx);
+            num = getnum(item);
             // The bar's left and right edges are given in 1024-pixel-wide coordinates and rescaled
             // to the 800-pixel display below.
-            int n1 = 14;
-            int n2 = 691;
+            int left = 14;
+            int right = 691;
             // Multiplying before dividing keeps integer precision. Integer division truncates: 14
             // * 800 / 1024 = 11200 / 1024 = 10.
-            n1 = n1 * 800 / 1024;
+            left = left * 800 / 1024;
             // 691 * 800 / 1024 = 552800 / 1024 = 539 after truncation. The scaled bar width is
             // therefore 539 - 10 = 529.
-            n2 = n2 * 800 / 1024;
+            right = right * 800 / 1024;
             Point p1 = new Point();
             // Worked numbers: slot width 529 / 9 = 58 and half-slot 58 / 2 = 29. The offset term
             // is evaluated as (num - 1) * 529 first and divided by 9 afterwards. This is not the
             // same as multiplying by the truncated width 58, so rounding error does not build up
             // across slots. For num = 1, X = 10 + 0 + 29 = 39. For num = 9, X = 10 + 4232 / 9 + 29
             // = 10 + 470 + 29 = 509.
-            p1.X = n1 + (num - 1) * (n2 - n1) / 9 + (n2 - n1) / 9 / 2;
+            p1.X = left + (num - 1) * (right - left) / 9 + (right - left) / 9 / 2;
             // Y is fixed for every menu, because all top-level menus sit on the same bar row.
             p1.Y = 12;
             return p1;

@@ -324,22 +324,22 @@ internal partial class EXCELMENU15 : STDMENU
     {
         // Finds the root-level item for the given entry, so a submenu entry maps to the heading it
         // lives under.
-        ToolStripItem x = this.getrootnumnode(num);
+        ToolStripItem item = this.getrootnumnode(num);
         // num is overwritten with the position of that root item. Everything below uses this
         // position, not the value the caller passed in. The formula treats it as 1-based: 1 is the
         // leftmost menu and 9 the rightmost.
-        num = this.getnum(x);
-        // startx and menux are the left edge of the menu bar and the right edge of the last menu,
+        num = this.getnum(item);
+        // left is the left edge of the menu bar and right is the right edge of the last menu,
         // measured on a 1024-pixel-wide layout.
-        int startx = 14;
-        int menux = 691;
+        int left = 14;
+        int right = 691;
         // Scales both edges to an 800-pixel-wide layout. Multiplying before dividing keeps the
         // integer result close: 14*800 = 11200, and 11200/1024 gives 10. Dividing first would give
         // 14*(800/1024) = 14*0 = 0.
-        startx = startx * 800 / 1024;
+        left = left * 800 / 1024;
         // 691*800 = 552800, and 552800/1024 = 539, since integer division drops the .84. The span
-        // menux - startx is therefore 529.
-        menux = menux * 800 / 1024;
+        // right - left is therefore 529.
+        right = right * 800 / 1024;
         // Splits the 529-pixel span into nine equal slots and returns the middle of slot num. The
         // left edge of the slot is (num-1)*529/9 and half a slot is 529/18 = 29. For num = 1 the
         // result is 10 + 0 + 29 = 39. For num = 2 it is 10 + 58 + 29 = 97, and for num = 9 it is
@@ -347,7 +347,7 @@ internal partial class EXCELMENU15 : STDMENU
         // spacing between neighbours shifts by a pixel here and there: 58 or 59. A num of 0 gives
         // 10 - 58 + 29 = -19, which lies left of the bar. Changing the number of top-level menus
         // means changing both the 9 and the 18.
-        return new Point(startx + (num - 1) * (menux - startx) / 9 + (menux - startx) / 18, 12);
+        return new Point(left + (num - 1) * (right - left) / 9 + (right - left) / 18, 12);
     }
 }
 }

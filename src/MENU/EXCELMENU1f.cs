@@ -324,8 +324,8 @@ namespace MENU
             // The num passed in is not used directly for the position. It is overwritten below by
             // getnum on the item that getrootnumnode returns, and only that value decides which
             // slot is used.
-            ToolStripItem ss = getrootnumnode(num);
-            num = getnum(ss);
+            ToolStripItem item = getrootnumnode(num);
+            num = getnum(item);
             // 14 and 691 are the left and right ends of the menu bar measured on a 1024-pixel-wide
             // screen.
             int startx = 14;
@@ -335,7 +335,7 @@ namespace MENU
             // 529.
             startx = startx * 800 / 1024;
             endx = endx * 800 / 1024;
-            Point yy;
+            Point point;
             
             // The slot number is 1-based: slot n starts (n-1)/9 of the span from startx, and half
             // a slot is added to reach its centre. With the numbers above, one slot is 529/9 = 58
@@ -346,11 +346,11 @@ namespace MENU
             // gives a point left of the bar (slot 0 gives x = -19), and a number above 9 gives a
             // point past its right end. No range check is made here. y is fixed at 12 because
             // every top-level title sits on the same row.
-            yy = new Point((startx + (num - 1) * (endx - startx) / 9+(endx-startx)/9/2), 12);
+            point = new Point((startx + (num - 1) * (endx - startx) / 9+(endx-startx)/9/2), 12);
 
 
 
-            return yy;
+            return point;
         }
 
 

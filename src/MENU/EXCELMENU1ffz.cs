@@ -311,20 +311,20 @@ namespace MENU
 			// the nine-slot span.
 			num = getnum(getrootnumnode(num));
 			// The bar's left and right edges are measured on a 1024-wide layout.
-			int current = 14;
-			int end = 691;
+			int left = 14;
+			int right = 691;
 			// Multiply before dividing. Integer division the other way round, 14 / 1024 * 800,
 			// would give 0. Here 14 * 800 / 1024 = 10, because 10.9375 truncates to 10.
-			current = current * 800 / 1024;
+			left = left * 800 / 1024;
 			// 691 * 800 / 1024 = 552800 / 1024 = 539, because 539.84 truncates to 539. That leaves
 			// a span of 529 for the nine slots.
-			end = end * 800 / 1024;
+			right = right * 800 / 1024;
 			// (num - 1) is multiplied by the span before dividing by 9, so the truncation error
 			// does not add up across slots. Half a slot, 529 / 18 = 29, moves the point from the
 			// slot's left edge to its centre. Slot 1 gives X = 10 + 0 + 29 = 39. Slot 2 gives X =
 			// 10 + 58 + 29 = 97. Slot 9 gives X = 10 + 4232 / 9 + 29 = 10 + 470 + 29 = 509. Y
 			// stays at 12, the vertical middle of the bar row, for every menu.
-			return new Point {X = current + (num - 1) * (end - current) / 9 + (end - current) / 18, Y = 12 };
+			return new Point {X = left + (num - 1) * (right - left) / 9 + (right - left) / 18, Y = 12 };
 		}
 	}
 }

@@ -16,23 +16,23 @@ namespace MENU
         /// </summary>
         public override System.Drawing.Point getMenuPoint(int num)
         {
-            ToolStripItem obj;
+            ToolStripItem item;
 
             // num is first used to find a menu item. It is then replaced by getnum's value for
             // that item, so the formula below works on that value and not on the caller's
             // argument.
-            obj = getrootnumnode(num);
-            num = getnum(obj);
+            item = getrootnumnode(num);
+            num = getnum(item);
 
-            int x;
-            int wwidth;
+            int right;
+            int left;
             // Multiply before dividing. Each offset is measured against a 1024-wide layout and
             // scaled to 800 in integer maths. 14 * 800 / 1024 = 11200 / 1024 = 10. Writing 14 /
             // 1024 * 800 would give 0.
-            wwidth = 14 * 800 / 1024; //文件起始坐标偏移量
+            left = 14 * 800 / 1024; //文件起始坐标偏移量
             // 691 * 800 / 1024 = 552800 / 1024 = 539 after truncation. That leaves a span of 539 -
             // 10 = 529 pixels for the nine slots.
-            x = 691 * 800 / 1024; //工具起始坐标偏移量
+            right = 691 * 800 / 1024; //工具起始坐标偏移量
             // X = left offset + (num - 1) slot widths + half a slot. (num - 1) * 529 is multiplied
             // before the divide by 9, so rounding happens once per call and does not build up per
             // slot. With num = 1, X = 10 + 0 + 529 / 18 = 10 + 29 = 39. With num = 2, X = 10 + 529
@@ -41,12 +41,12 @@ namespace MENU
             // -19, because C# integer division truncates toward zero. Values above 9 land past the
             // Tools offset. Y is fixed at 12 for every menu, so only the horizontal position
             // depends on num.
-            Point loaction = new Point
+            Point location = new Point
             {
-               X = wwidth + (num - 1) * (x - wwidth) / 9 + (x - wwidth) / 18,
+               X = left + (num - 1) * (right - left) / 9 + (right - left) / 18,
                 Y = 12
             };
-            return loaction;
+            return location;
         }
         #endregion
 
