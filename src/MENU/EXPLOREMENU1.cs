@@ -114,22 +114,22 @@ namespace MENU
 			num = getnum(item);
 			// The start and end points are in the 1024-wide layout. The next two lines convert
 			// them to the 800-wide layout.
-			int spacepoint=5;//菜单起点
-			int startpoint=446;//右边的点
-			int absw1=0;
+			int left=5;//菜单起点
+			int right=446;//右边的点
+			int scaledLeft=0;
 			// Scales a position drawn for a 1024-wide layout down to an 800-wide one. Integer
 			// arithmetic truncates it: 5*800/1024 = 4000/1024 = 3.
-			absw1=spacepoint*800/1024;
+			scaledLeft=left*800/1024;
 			// Same 800/1024 scaling for the right end of the span: 446*800/1024 = 356800/1024 =
 			// 348, with the fraction dropped.
-			startpoint=startpoint*800/1024;
+			right=right*800/1024;
 			// Multiplication runs before each division, and every division truncates toward zero.
 			// With the numbers above, the span is 348 - 3 = 345, a slot is 345/6 = 57 and half a
 			// slot is 345/12 = 28. For num = 1 the x value is 3 + 0 + 28 = 31. For num = 3 it is 3
 			// + 690/6 + 28 = 146. For num = 6 it is 3 + 1725/6 + 28 = 318. The y value of 12 is
 			// half the bar's height of 24, so the point falls on the title's vertical middle. The
 			// result grows with num, so menu 1 must be the leftmost title and 6 the rightmost.
-			return new System.Drawing.Point(absw1+(num-1)*(startpoint-absw1)/6+(startpoint-absw1)/12,12);
+			return new System.Drawing.Point(scaledLeft+(num-1)*(right-scaledLeft)/6+(right-scaledLeft)/12,12);
 		}
 		
 		#region 菜单init1

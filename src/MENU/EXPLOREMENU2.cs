@@ -38,11 +38,11 @@ namespace MENU
             // The slot width is (END_X - START_X)/6 and the half-slot (END_X - START_X)/12 centres
             // the point. With the scaled edges 3 and 348 the span is 345. Slot 1 gives 3 + 0 + 28
             // = 31, and slot 3 gives 3 + 690/6 + 28 = 3 + 115 + 28 = 146.
-            int ret1 = START_X + (num) * (END_X - START_X) / 6 + (END_X -START_X) / 12;
+            int x = START_X + (num) * (END_X - START_X) / 6 + (END_X -START_X) / 12;
             // The Y value is fixed at 12, which is half of the bar's 24-pixel height. It only
             // works while the bar keeps that height.
-            int ret2 = 12;
-            return new Point {X=ret1,Y=ret2 };
+            int y = 12;
+            return new Point {X=x,Y=y };
 
     }
         private System.Windows.Forms.ToolStripMenuItem 文件FToolStripMenuItem;

@@ -85,15 +85,15 @@ namespace MENU
         {
             System.Windows.Forms.ToolStripItem ts = getrootnumnode(num);
             num = getnum(ts);
-            int zhongqixlen = 5;
-            int jinqixlen = 446;
+            int left = 5;
+            int right = 446;
 
 
-            zhongqixlen = zhongqixlen * 800 / 1024;
-            jinqixlen = jinqixlen * 800 / 1024;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
 
-            return new System.Drawing.Point { X = zhongqixlen + (num - 1) * (jinqixlen - zhongqixlen) / 6
-                + (jinqixlen - zhongqixlen) / 12, Y = 12 };
+            return new System.Drawing.Point { X = left + (num - 1) * (right - left) / 6
+                + (right - left) / 12, Y = 12 };
 
         }
         #region 顶层菜单

@@ -110,16 +110,16 @@ namespace MENU
             num = getnum(rootnode);
             // Layout is measured on a 1024-pixel-wide design and scaled to an 800-pixel width with
             // integer maths, so each value is truncated: 5 becomes 3 and 446 becomes 348.
-            int width = 5;
-            int scrollwidth = 446;
-            width = width * 800 / 1024;
-            scrollwidth = scrollwidth * 800 / 1024;
+            int left = 5;
+            int right = 446;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
             Point P = new Point();
             // The span between the left edge and the right limit (348 - 3 = 345) is split into six
             // equal slots, one per top menu, and X lands in the middle of slot num. Multiplication
             // runs before division, so menu 1 gives 3 + 0 + 28 = 31, menu 2 gives 3 + 57 + 28 =
             // 88, and menu 6 gives 3 + 287 + 28 = 318.
-            P.X = width + (num - 1) * (scrollwidth - width) / 6 + (scrollwidth - width) / 12;
+            P.X = left + (num - 1) * (right - left) / 6 + (right - left) / 12;
             // Y is fixed at half the 24-pixel strip height, so every top menu is aimed at the
             // vertical centre of the bar.
             P.Y = 12;

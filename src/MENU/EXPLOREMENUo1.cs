@@ -102,22 +102,22 @@ namespace MENU
         /// </summary>
         public override Point getMenuPoint(int num)
         {
-            int x, y;
+            int left, right;
             // Climbs from the item coded num to its top-level menu, then reads that menu's own
             // code (1 to 6). Any item in a submenu therefore maps to the point of its root menu.
-            ToolStripItem t = getrootnumnode(num);
-            num = getnum(t);
+            ToolStripItem item = getrootnumnode(num);
+            num = getnum(item);
             // The bar's left and right edges are given in a 1024-wide layout. Both are scaled to
             // 800 with integer division, which truncates: 5 becomes 3 and 446 becomes 348.
-            x = 5;
-            y = 446;
-            x = x * 800 / 1024;
-            y = y * 800 / 1024;
+            left = 5;
+            right = 446;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
             // The bar is 345 wide, so each slot is 345 / 6 = 57 and half a slot is 345 / 12 = 28.
             // For root 1 this gives 3 + 0 + 28 = 31. For root 3 it gives 3 + 690 / 6 + 28 = 146.
             // The multiply comes before the divide, so slot positions do not build up rounding
             // error.
-            return new Point { X = x + (num - 1) * (y - x) / 6 + (y - x) / 12, Y = 12 };
+            return new Point { X = left + (num - 1) * (right - left) / 6 + (right - left) / 12, Y = 12 };
 
         }
         /// <summary>

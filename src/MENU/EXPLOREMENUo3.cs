@@ -101,15 +101,15 @@ namespace MENU {
             num = this.getnum(rootnumnode);
             // Both ends of the slot range are scaled by 800/1024 with integer division: 5 becomes
             // 3 and 0x1be (446) becomes 348. The usable span is therefore 345 pixels.
-            int x = 5;
-            int num3 = 0x1be;
-            x = (x * 800) / 0x400;
-            num3 = (num3 * 800) / 0x400;
+            int left = 5;
+            int right = 0x1be;
+            left = (left * 800) / 0x400;
+            right = (right * 800) / 0x400;
             // The point is the slot start plus half a slot, which is 345/12 = 28. For menu 1 that
             // gives X = 3 + 0 + 28 = 31, for menu 2 X = 3 + 57 + 28 = 88, and for menu 6 X = 3 +
             // 287 + 28 = 318. The multiplication happens before dividing by 6, so rounding is done
             // once per slot. Y is fixed at 12, regardless of the menu.
-            return new Point { X = (x + ((num - 1) * (num3 - x)) / 6) + ((num3 - x) / 12), Y = 12 };
+            return new Point { X = (left + ((num - 1) * (right - left)) / 6) + ((right - left) / 12), Y = 12 };
         }
 
         /// <summary>
