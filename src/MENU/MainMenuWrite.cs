@@ -76,16 +76,16 @@ internal class MainMenuWrite: STDMENU
 	{
 		// num is overwritten with what getnum gives for that root item. The formula below treats
 		// it as a 1-based slot, so 1 is the leftmost.
-		ToolStripItem key = base.getrootnumnode(num);
-		num = base.getnum(key);
-		int num2 = 0;
+		ToolStripItem item = base.getrootnumnode(num);
+		num = base.getnum(item);
+		int left = 0;
 		// The 450 span is a literal, not the bar's Width, so resizing the bar in init1 leaves the
 		// returned points unchanged.
-		int val = 450;
+		int right = 450;
 		// Both ends are scaled by 800/1024 with integer division. The left edge stays 0, and the
 		// span becomes 450 * 800 / 1024 = 351 (351.56 truncated).
-		num2 = num2 * 800 / 1024;
-		val = val * 800 / 1024;
+		left = left * 800 / 1024;
+		right = right * 800 / 1024;
 		// Multiplying before dividing keeps each slot start exact: num = 6 gives 5 * 351 / 6 + 351
 		// / 12 = 292 + 29 = 321, while dividing first would give 5 * 58 + 29 = 319. num = 1 gives
 		// 29 and num = 2 gives 87, the middle of each 58-pixel slot. Y stays at 12, inside the
@@ -93,7 +93,7 @@ internal class MainMenuWrite: STDMENU
 		// C# division truncates toward zero.
 		return new Point
 		{
-			X = num2 + (num - 1) * (val - num2) / 6 + (val - num2) / 12,
+			X = left + (num - 1) * (right - left) / 6 + (right - left) / 12,
 			Y = 12
 		};
 	}

@@ -78,12 +78,12 @@ namespace MENU
         /// </summary>
         public override System.Drawing.Point getMenuPoint(int num)
         {
-            ToolStripItem b = getrootnumnode(num);
+            ToolStripItem item = getrootnumnode(num);
             // The slot comes from getnum on the node returned by getrootnumnode, not from the
             // incoming argument, which is overwritten here. The formula below treats the result as
             // 1-based, with 1 as the leftmost menu. A value of 0 gives -58 + 29 = -29, left of the
             // bar.
-            num = getnum(b);
+            num = getnum(item);
 
             int x1 = 0;
             // 450 is roughly the bar width of 449 set in init1. If that Size changes, this value

@@ -524,20 +524,20 @@ namespace MENU
             // The two bounds are fixed pixel numbers, not read from the live items. Moving, adding
             // or resizing a top-level menu does not change the result, so these bounds must be
             // edited by hand to match.
-            int addwidth = 14;
-            int add1width = 691;
+            int left = 14;
+            int right = 691;
             // Integer arithmetic gives 14 * 800 = 11200, and 11200 / 1024 = 10. The multiply is
             // done before the divide so the fraction is not dropped first, which would give 0.
-            addwidth = addwidth * 800 / 1024;
+            left = left * 800 / 1024;
             // 691 * 800 = 552800, and 552800 / 1024 = 539, truncated from about 539.8. The usable
             // span is therefore 539 - 10 = 529.
-            add1width = add1width * 800 / 1024;
+            right = right * 800 / 1024;
             // The top-level tags run from 1001 to 1009, so num % 1000 gives slot k from 1 to 9.
             // The slot width is 529 / 9 and half a slot is 529 / 18 = 29. For k = 1, x = 10 + 0 +
             // 29 = 39. For k = 9, x = 10 + 4232 / 9 + 29 = 10 + 470 + 29 = 509. A value of k
             // outside 1..9 lands outside the nine slots, and k = 0 lands left of the first one.
             // Height / 2 puts y at the vertical middle of the bar.
-            return new System.Drawing.Point(addwidth + ((num % 1000) - 1) * (add1width - addwidth) / 9 + (add1width - addwidth) / 18, Height / 2);
+            return new System.Drawing.Point(left + ((num % 1000) - 1) * (right - left) / 9 + (right - left) / 18, Height / 2);
         }
         /// <summary>
         /// Builds the whole menu tree. It creates every item, adds the nine top-level menus in

@@ -19,18 +19,17 @@ namespace MENU
         /// </summary>
         public override Point getMenuPoint(int num)
         {
-            ToolStripItem t = getrootnumnode(num);
+            ToolStripItem item = getrootnumnode(num);
 
-            num = getnum(t);
-            // x and y are the left and right ends of a horizontal span, so y here is not a
-            // vertical value.
-            int x = 5;
-            int y = 306;
+            num = getnum(item);
+            // left and right are the two ends of the menus' horizontal span.
+            int left = 5;
+            int right = 306;
             // Both ends are scaled by 800/1024 with the multiplication done first. 5 * 800 / 1024
             // truncates to 3, and 306 * 800 / 1024 truncates to 239. Computing 800 / 1024 first
             // would give 0 in integer arithmetic, which makes both ends 0 and every X 0.
-            x = x * 800 / 1024;
-            y = y * 800 / 1024;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
 
             // The span is 239 - 3 = 236, so each slot is 236 / 4 = 59 wide and 236 / 8 = 29 is
             // half a slot. Each product is formed before dividing, so num 3 adds 2 * 236 / 4 =
@@ -39,7 +38,7 @@ namespace MENU
             return new
                 Point
                 {
-                    X = x + (num - 1) * (y - x) / 4 + (y - x) / 8,
+                    X = left + (num - 1) * (right - left) / 4 + (right - left) / 8,
                     Y = 12
                 };
         }

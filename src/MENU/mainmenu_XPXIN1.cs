@@ -15,10 +15,10 @@ namespace MENU
         /// </summary>
         public override Point getMenuPoint(int num)
         {
-            ToolStripItem a =getrootnumnode(num);
+            ToolStripItem item =getrootnumnode(num);
             // The incoming number is overwritten here. From this line on, num is the slot index
             // getnum gives for the root item, not the id the caller passed.
-            num = getnum(a);
+            num = getnum(item);
             // These are the slot edges in 1024-wide units. The next two lines rescale them to an
             // 800-wide layout.
             int left = 5, right = 36;

@@ -430,14 +430,14 @@ namespace MENU
         }
         public override System.Drawing.Point getMenuPoint(int num)
         {
-            ToolStripItem tt = getrootnumnode(num);
-            num = getnum(tt);
-            int tt1 = 5;
-            int tt2 = 476;
-            tt1 = tt1 * 800 / 1024;
-            tt2 = tt2 * 800 / 1024;
+            ToolStripItem item = getrootnumnode(num);
+            num = getnum(item);
+            int left = 5;
+            int right = 476;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
             Point p = new Point();
-            p.X = tt1 + (num - 1) * (tt2 - tt1) / 6 + (tt2 - tt1) / 12;
+            p.X = left + (num - 1) * (right - left) / 6 + (right - left) / 12;
             p.Y = 12;
             return p;
         }

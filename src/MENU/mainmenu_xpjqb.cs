@@ -61,14 +61,14 @@ namespace MENU
 			// num is overwritten here. The slot arithmetic below uses the number getnum returns
 			// for the found item, not the number the caller passed in.
 			num = getnum(item);
-			int offsetx = 5;
-			int width = 440;
+			int left = 5;
+			int right = 440;
 			// Multiply before dividing. Integer division truncates, so 5*800/1024 gives 4000/1024
-			// = 3, while 5/1024*800 would give 0. The width line below depends on the same order.
-			offsetx = offsetx*800/1024;
-			// 440*800/1024 = 352000/1024 = 343 after truncation. The span width - offsetx used
+			// = 3, while 5/1024*800 would give 0. Scaling right, further down, needs the same order.
+			left = left*800/1024;
+			// 440*800/1024 = 352000/1024 = 343 after truncation. The span right - left used
 			// below is therefore 343 - 3 = 340 pixels.
-			width = width*800/1024;
+			right = right*800/1024;
 			// The span is split into five equal slots and X lands in the middle of one. With the
 			// numbers above, a slot is 340/5 = 68 and half a slot is 340/10 = 34, so X = 3 + (num
 			// - 1)*68 + 34. That gives 37 for 1, 105 for 2 and 377 for 6. (num - 1)*340 is formed
@@ -76,7 +76,7 @@ namespace MENU
 			// bar height set in init1.
 			return new System.Drawing.Point
 			{
-				X = offsetx + (num - 1) * (width - offsetx) / 5 + (width - offsetx) / 10,
+				X = left + (num - 1) * (right - left) / 5 + (right - left) / 10,
 				Y = 12
 			};
 		}

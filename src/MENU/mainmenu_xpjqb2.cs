@@ -395,20 +395,20 @@ namespace MENU
             // num is reused to hold the slot value getnum returns for the root item. The formula
             // below treats it as 1-based, so 1 maps to the first slot.
             num = this.getnum(item);
-            int x = 5;
-            int num3 = 440;
+            int left = 5;
+            int right = 440;
             // Both bounds are scaled by 800/1024, and each one multiplies before it divides.
             // Dividing first would make 800 / 0x400 truncate to 0 and collapse every point. With
-            // integer division x becomes 5 × 800 / 1024 = 3.
-            x = (x * 800) / 0x400;
+            // integer division left becomes 5 × 800 / 1024 = 3.
+            left = (left * 800) / 0x400;
             // 440 × 800 / 1024 = 343.75, which truncates to 343. That leaves a span of 343 − 3 =
             // 340 between the scaled bounds.
-            num3 = (num3 * 800) / 0x400;
+            right = (right * 800) / 0x400;
             // The span of 340 is split into 5 steps of 68, and half a step (34) is added. Slot 1
             // gives X = 3 + 0 + 34 = 37, slot 2 gives 105, and slot 6 gives 3 + 340 + 34 = 377.
             // Each step is divided separately, so integer truncation can shift a slot by a pixel
             // if the constants change.
-            return new Point { X = x + (((num - 1) * (num3 - x)) / 5) + ((num3 - x) / 10), Y = 12 };
+            return new Point { X = left + (((num - 1) * (right - left)) / 5) + ((right - left) / 10), Y = 12 };
         }
     }
 }

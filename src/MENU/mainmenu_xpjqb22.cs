@@ -28,20 +28,20 @@ namespace MENU
 
             // Both ends of the span are given on a scale that the next two lines shrink by 800 /
             // 1024.
-            int a = 5;
-            int b = 440;
+            int left = 5;
+            int right = 440;
 
             // Multiply before dividing. In integer arithmetic 800 / 1024 on its own is 0, which
-            // would collapse both a and b to 0. In this order 5 becomes 4000 / 1024 = 3 and 440
+            // would collapse both edges to 0. In this order 5 becomes 4000 / 1024 = 3 and 440
             // becomes 352000 / 1024 = 343, with the fractions dropped.
-            a = a * 800 / 1024;
-            b = b * 800 / 1024;
-            // The span b - a = 340 is cut into fifths of 68 pixels, and each menu sits half a slot
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
+            // The span of 340 is cut into fifths of 68 pixels, and each menu sits half a slot
             // (34) past the left edge of its slot. For num = 1 the x is 3 + 0 + 34 = 37. For num =
             // 4 it is 3 + 3 * 68 + 34 = 241. Evaluation runs left to right, so (num - 1) * 340 is
             // divided by 5 afterwards, and that division is exact because 340 is a multiple of 5.
             // The y value is 12 for every menu.
-            return new Point(a + (num - 1) * (b - a) / 5 + (b - a) / 10, 12);
+            return new Point(left + (num - 1) * (right - left) / 5 + (right - left) / 10, 12);
         }
 
         /// <summary>

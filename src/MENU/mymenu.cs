@@ -47,8 +47,8 @@ namespace MENU
         {
             // The caller's number is overwritten here, so the X below depends only on getnum's
             // result.
-            ToolStripItem x = getrootnumnode(num);
-            num =getnum(x);
+            ToolStripItem item = getrootnumnode(num);
+            num =getnum(item);
             int lff = 5;
             int rff = 306;
 
@@ -335,8 +335,8 @@ namespace MENU
         /// </summary>
         public override Point getMenuPoint(int num)
         {
-            ToolStripItem x = getrootnumnode(num);
-            num =getnum(x);
+            ToolStripItem item = getrootnumnode(num);
+            num =getnum(item);
             int lff = 5;
             int rff = 306;
 

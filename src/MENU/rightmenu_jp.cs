@@ -50,21 +50,21 @@ namespace MENU
         {
             // The incoming num is only used to look up an item. The slot number in the rest of the
             // method comes from getnum on that item, not from the caller's value.
-            ToolStripItem t1 = getrootnumnode(num);
-            num = getnum(t1);
+            ToolStripItem item = getrootnumnode(num);
+            num = getnum(item);
 
-            // Both sizes are given on a 1024-wide basis and scaled down to 800 below. The 306 must
+            // Both edges are given on a 1024-wide basis and scaled down to 800 below. The 306 must
             // match the strip width set in init1.
-            int offset = 5; //间隔
-            int m_子菜单最大宽度 = 306;
+            int left = 5; //间隔
+            int right = 306;
             // Multiply before dividing. 800 / 1024 alone is 0 in integer math and would zero both
             // values. Here 5 * 800 / 1024 = 3 and 306 * 800 / 1024 = 239, both truncated.
-            offset = offset * 800 / 1024;
-            m_子菜单最大宽度 = m_子菜单最大宽度 * 800 / 1024;
+            left = left * 800 / 1024;
+            right = right * 800 / 1024;
             // Each slot is (239 - 3) / 4 = 59 wide, the same as the 59-pixel top-level items. The
             // half-slot term is 236 / 8 = 29. So num 1..4 give X = 32, 91, 150, 209. A num of 0
             // would give -27, and anything above 4 lands past the four items.
-            return new Point { X = offset + (num - 1) * (m_子菜单最大宽度 - offset) / 4 + (m_子菜单最大宽度 - offset) / 8, Y = 12 };
+            return new Point { X = left + (num - 1) * (right - left) / 4 + (right - left) / 8, Y = 12 };
         }
 
 
