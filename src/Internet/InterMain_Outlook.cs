@@ -240,7 +240,7 @@ namespace Internet {
         /// <summary>
         /// Returns the screen point at the centre of the top-level menu that holds the entry
         /// numbered num, so the trainer can point at or click that menu. The bar is split into nine
-        /// equal slots between per1 and per2, and the point falls in the middle of the slot for the
+        /// equal slots from left to right, and the point falls in the middle of the slot for the
         /// menu's position.
         /// </summary>
         public override Point getMenuPoint(int num) {
