@@ -103,14 +103,14 @@ namespace ObroZa
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
             if (moving) return;
-            // KO is 1-based, so ko indexes forcus directly and assumes KO >= 1.
-            int ko = currcase.KO - 1;
+            // KO is 1-based, so koIndex indexes forcus directly and assumes KO >= 1.
+            int koIndex = currcase.KO - 1;
             // The product is negative when the motion points away from the target centre on this
             // axis. Example: picture centre 20 px right of the target and the mouse moving 1 px
             // right gives 20 * -1 = -20 < -4, so the move is ignored. Small drifts are still
             // allowed.
-            if ((pictureBox1.Left + pictureBox1.Width / 2 - (currcase.forcus[ko].x1 + currcase.forcus[ko].x2) / 2) * (grabX - e.X) < -4) return;
-            if ((pictureBox1.Top + pictureBox1.Height / 2 - (currcase.forcus[ko].y1 + currcase.forcus[ko].y2) / 2) * (grabY - e.Y) < -4) return;
+            if ((pictureBox1.Left + pictureBox1.Width / 2 - (currcase.forcus[koIndex].x1 + currcase.forcus[koIndex].x2) / 2) * (grabX - e.X) < -4) return;
+            if ((pictureBox1.Top + pictureBox1.Height / 2 - (currcase.forcus[koIndex].y1 + currcase.forcus[koIndex].y2) / 2) * (grabY - e.Y) < -4) return;
             moving = true;
             if (dragging)
             {
@@ -124,10 +124,10 @@ namespace ObroZa
         private void pictureBox1_Move(object sender, EventArgs e)
         {
             if (currcase.button != "move") return;
-            int ko = currcase.KO - 1;
+            int koIndex = currcase.KO - 1;
             // Containment uses the picture's full bounds, so the picture must be no larger than
             // the focus rectangle to ever pass.
-            if (pictureBox1.Left >= currcase.forcus[ko].x1 && pictureBox1.Left + pictureBox1.Width <= currcase.forcus[ko].x2 && pictureBox1.Top >= currcase.forcus[ko].y1 && pictureBox1.Top + pictureBox1.Height <= currcase.forcus[ko].y2) init();
+            if (pictureBox1.Left >= currcase.forcus[koIndex].x1 && pictureBox1.Left + pictureBox1.Width <= currcase.forcus[koIndex].x2 && pictureBox1.Top >= currcase.forcus[koIndex].y1 && pictureBox1.Top + pictureBox1.Height <= currcase.forcus[koIndex].y2) init();
         }
     }
 }
