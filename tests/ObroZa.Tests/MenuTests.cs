@@ -37,11 +37,18 @@ namespace ObroZa.Tests
             return null;
         }
 
+        /// <summary>
+        /// The menu classes that derive from baseType.
+        /// </summary>
+        static IEnumerable<Type> menuClasses(Type baseType)
+        {
+            return baseType.Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(baseType));
+        }
+
         [Fact]
         public void EveryMenuClassBuildsItsItems()
         {
-            Type[] types = typeof(STDMENU).Assembly.GetTypes()
-                .Where(t => !t.IsAbstract && (t.IsSubclassOf(typeof(STDMENU)) || t.IsSubclassOf(typeof(STDRightMENU)))).ToArray();
+            Type[] types = menuClasses(typeof(STDMENU)).Concat(menuClasses(typeof(STDRightMENU))).ToArray();
             Assert.True(types.Length > 100);
             foreach (Type t in types)
             {
@@ -83,7 +90,7 @@ namespace ObroZa.Tests
 
             Assert.Equal(new[] { 1 }, father.pressed);
 
-            foreach (Type t in typeof(STDMENU).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(STDMENU))))
+            foreach (Type t in menuClasses(typeof(STDMENU)))
             {
                 father = new MenuFather();
                 menu = (STDMENU)Activator.CreateInstance(t, true);
@@ -104,7 +111,7 @@ namespace ObroZa.Tests
 
             Assert.Equal(new[] { 3 }, father.pressed);
 
-            foreach (Type t in typeof(STDRightMENU).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(STDRightMENU))))
+            foreach (Type t in menuClasses(typeof(STDRightMENU)))
             {
                 father = new RightMenuFather();
                 menu = (STDRightMENU)Activator.CreateInstance(t, new object[] { new Container() });
