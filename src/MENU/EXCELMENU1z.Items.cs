@@ -3115,7 +3115,7 @@ namespace MENU
             		// 
             		this.有效性ToolStripMenuItem.Name = "有效性ToolStripMenuItem";
             		this.有效性ToolStripMenuItem.Size = new System.Drawing.Size(232, 22);
-	    		this.有效性ToolStripMenuItem.Tag = "705";
+	    		this.有效性ToolStripMenuItem.Tag = "714";
             		this.有效性ToolStripMenuItem.Text = "有效性(&L)...";
 	    		this.有效性ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             		// 
@@ -3129,7 +3129,7 @@ namespace MENU
             		// 
             		this.模拟运算表ToolStripMenuItem.Name = "模拟运算表ToolStripMenuItem";
             		this.模拟运算表ToolStripMenuItem.Size = new System.Drawing.Size(232, 22);
-	    		this.模拟运算表ToolStripMenuItem.Tag = "706";
+	    		this.模拟运算表ToolStripMenuItem.Tag = "715";
             		this.模拟运算表ToolStripMenuItem.Text = "模拟运算表(&T)...";
 	    		this.模拟运算表ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             		// 
@@ -3137,7 +3137,7 @@ namespace MENU
             		// 
             		this.分列ToolStripMenuItem.Name = "分列ToolStripMenuItem";
             		this.分列ToolStripMenuItem.Size = new System.Drawing.Size(232, 22);
-	    		this.分列ToolStripMenuItem.Tag = "707";
+	    		this.分列ToolStripMenuItem.Tag = "716";
             		this.分列ToolStripMenuItem.Text = "分列(&E)...";
 	    		this.分列ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             		// 

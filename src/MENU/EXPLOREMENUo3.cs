@@ -276,9 +276,7 @@ namespace MENU {
             this.文本文档ToolStripMenuItem.Name = "文本文档ToolStripMenuItem";
             this.文本文档ToolStripMenuItem.Size = new Size(0x8a, 0x16);
             this.文本文档ToolStripMenuItem.Tag = "10103";
-            // The caption is what matters for display. Two different File items show this same
-            // text, but they are told apart by their Tags, 10103 and 103.
-            this.文本文档ToolStripMenuItem.Text = "添加到播放列表";
+            this.文本文档ToolStripMenuItem.Text = "文本文档";
             this.文本文档ToolStripMenuItem.Click += new EventHandler(this.MenuItem_Click);
             this.bMP图像ToolStripMenuItem.Name = "bMP图像ToolStripMenuItem";
             this.bMP图像ToolStripMenuItem.Size = new Size(0x8a, 0x16);

@@ -61,7 +61,7 @@ namespace ObroZa.Tests
 
         /// <summary>
         /// Among the tagged entries of one submenu that open no submenu, either all report their
-        /// own tags when clicked or none does.
+        /// own tags when clicked or none does, and no two entries carry the same tag.
         /// </summary>
         static void eachEntryReportsItsTagAsItsSiblingsDo(ToolStrip menu, List<int> pressed)
         {
@@ -74,6 +74,7 @@ namespace ObroZa.Tests
                     return !pressed.SequenceEqual(new[] { int.Parse(item.Tag.ToString()) });
                 }).Select(item => item.Text).ToList();
                 Assert.True(silent.Count == 0 || silent.Count == entries.Count(), menu.GetType().Name + ": " + string.Join(", ", silent));
+                Assert.True(entries.Select(item => item.Tag).Distinct().Count() == entries.Distinct().Count(), menu.GetType().Name + ": " + string.Join(", ", entries.Select(item => item.Text)));
             }
         }
 
@@ -133,6 +134,7 @@ namespace ObroZa.Tests
             // The explorer's 工具栏 and 缩略图 carry their own codes, and 前进 has a caption.
             Assert.Equal("[查看]下的[缩略图]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(304));
             Assert.Equal("[查看]下的[转到]下的[前进]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(31202));
+            Assert.Equal("[文件]下的[新建]下的[文本文档]", ((IMainMenu)new EXPLOREMENUo3()).getmenuitemdesc(10103));
         }
 
         [Fact]
