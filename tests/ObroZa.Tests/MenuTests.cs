@@ -74,6 +74,7 @@ namespace ObroZa.Tests
                     return !pressed.SequenceEqual(new[] { int.Parse(item.Tag.ToString()) });
                 }).Select(item => item.Text).ToList();
                 Assert.True(silent.Count == 0 || silent.Count == entries.Count(), menu.GetType().Name + ": " + string.Join(", ", silent));
+                // Distinct entries: under Mono, RightMenuYunXing's edit entries stay in its top list as well.
                 Assert.True(entries.Select(item => item.Tag).Distinct().Count() == entries.Distinct().Count(), menu.GetType().Name + ": " + string.Join(", ", entries.Select(item => item.Text)));
             }
         }
@@ -131,7 +132,7 @@ namespace ObroZa.Tests
             Assert.Equal(97, menu.getMenuPoint(27).X);
             Assert.Equal("[搜索]", ((IRightMenu)new RightMenuKaiShi(new Container())).getrightmenuitemdesc(3));
             Assert.Equal("", ((IMainMenu)new WORDMENU2()).getmenuitemdesc(999999));
-            // The explorer's 工具栏 and 缩略图 carry their own codes, and 前进 has a caption.
+            // The explorer's 工具栏 and 缩略图 carry their own codes, and 前进 and 文本文档 have their own captions.
             Assert.Equal("[查看]下的[缩略图]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(304));
             Assert.Equal("[查看]下的[转到]下的[前进]", ((IMainMenu)new EXPLOREMENU11()).getmenuitemdesc(31202));
             Assert.Equal("[文件]下的[新建]下的[文本文档]", ((IMainMenu)new EXPLOREMENUo3()).getmenuitemdesc(10103));
